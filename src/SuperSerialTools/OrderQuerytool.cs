@@ -5,7 +5,6 @@ using System.Net;
 using Sql_Database;
 using System.Data.SqlClient;
 using System.Text;
-using mssql_date;
 
 namespace SuperSerialTools
 {

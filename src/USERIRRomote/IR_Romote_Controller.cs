@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using WebosSerialTool;
-using IniFile;
-using mssql;
 
 
 namespace USERIRRomote

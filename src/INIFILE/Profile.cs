@@ -140,44 +140,40 @@ namespace INIFILE
         }
 
         /// <summary>
-        /// Writes the nine gain boxes as raw text with no parsing or range check. Whatever is
+        /// Writes the nine gain boxes of the given window as raw text with no parsing or range check. Whatever is
         /// typed, including an empty box, is stored and comes back unchanged on load.
         /// </summary>
-        public static void SaveWhiteBalanceProfile()
+        public static void SaveWhiteBalanceProfile(System.Windows.Forms.Form form)
         {
             string str = AppDomain.CurrentDomain.BaseDirectory;
             _file = new IniFile(str + @"WhiteBalance.ini");
             string section = "White_Balance";
-            _file.WriteString(section, "MediumRedGain", Webos_SerialTool.Form.MediumRedGain.Text);
-            _file.WriteString(section, "MediumGreenGain", Webos_SerialTool.Form.MediumGreenGain.Text);
-            _file.WriteString(section, "MediumBlueGain", Webos_SerialTool.Form.MediumBlueGain.Text);
-            _file.WriteString(section, "WarmRedGain", Webos_SerialTool.Form.WarmRedGain.Text);
-            _file.WriteString(section, "WarmGreenGain", Webos_SerialTool.Form.WarmGreenGain.Text);
-            _file.WriteString(section, "WarmBlueGain", Webos_SerialTool.Form.WarmBlueGain.Text);
-            _file.WriteString(section, "CoolRedGain", Webos_SerialTool.Form.CoolRedGain.Text);
-            _file.WriteString(section, "CoolGreenGain", Webos_SerialTool.Form.CoolGreenGain.Text);
-            _file.WriteString(section, "CoolBlueGain", Webos_SerialTool.Form.CoolBlueGain.Text);
+            foreach (string key in WhiteBalanceKeys)
+            {
+                _file.WriteString(section, key, form.Controls.Find(key, true)[0].Text);
+            }
         }
 
         /// <summary>
-        /// A missing file or key blanks the matching gain box, because the fallback is an empty
-        /// string.
+        /// Fills the given window's gain boxes. A missing file or key blanks the matching gain box,
+        /// because the fallback is an empty string.
         /// </summary>
-        public static void LoadWhiteBalanceProfile()
+        public static void LoadWhiteBalanceProfile(System.Windows.Forms.Form form)
         {
             string str = AppDomain.CurrentDomain.BaseDirectory;
             _file = new IniFile(str + @"WhiteBalance.ini");
             string section = "White_Balance";
-            Webos_SerialTool.Form.MediumRedGain.Text = _file.ReadString(section, "MediumRedGain", "");
-            Webos_SerialTool.Form.MediumGreenGain.Text = _file.ReadString(section, "MediumGreenGain", "");
-            Webos_SerialTool.Form.MediumBlueGain.Text = _file.ReadString(section, "MediumBlueGain", "");
-            Webos_SerialTool.Form.WarmRedGain.Text = _file.ReadString(section, "WarmRedGain", "");
-            Webos_SerialTool.Form.WarmGreenGain.Text = _file.ReadString(section, "WarmGreenGain", "");
-            Webos_SerialTool.Form.WarmBlueGain.Text = _file.ReadString(section, "WarmBlueGain", "");
-            Webos_SerialTool.Form.CoolRedGain.Text = _file.ReadString(section, "CoolRedGain", "");
-            Webos_SerialTool.Form.CoolGreenGain.Text = _file.ReadString(section, "CoolGreenGain", "");
-            Webos_SerialTool.Form.CoolBlueGain.Text = _file.ReadString(section, "CoolBlueGain", "");
+            foreach (string key in WhiteBalanceKeys)
+            {
+                form.Controls.Find(key, true)[0].Text = _file.ReadString(section, key, "");
+            }
         }
+
+        /// <summary>
+        /// The nine gain boxes, named alike in every window that saves or loads white balance.
+        /// </summary>
+        private static readonly string[] WhiteBalanceKeys = { "MediumRedGain", "MediumGreenGain", "MediumBlueGain",
+            "WarmRedGain", "WarmGreenGain", "WarmBlueGain", "CoolRedGain", "CoolGreenGain", "CoolBlueGain" };
 
         /// <summary>
         /// Fills the Webos_SerialTool form's option fields from Tool_option.ini. A missing key sets

@@ -392,7 +392,7 @@ namespace SuperSerialTools
             this.Name = "OrderQuerytool";
             this.Text = "资料管理";
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Querytool_Closed);
-            this.Load += new System.EventHandler(this.comboBox3_SelectedIndexChanged);
+            this.Load += new System.EventHandler(this.Database_comboBox_SelectedIndexChanged_load);
             this.tabPage4.ResumeLayout(false);
             this.tabPage4.PerformLayout();
             this.tabPage2.ResumeLayout(false);

@@ -757,7 +757,7 @@ namespace WebosSerialTool
         {
             if (MediumRedGain.Text.Trim() != "" && MediumGreenGain.Text.Trim() != "" && MediumBlueGain.Text.Trim() != "" && WarmRedGain.Text.Trim() != "" && WarmGreenGain.Text.Trim() != "" && WarmBlueGain.Text.Trim() != "" && CoolRedGain.Text.Trim() != "" && CoolGreenGain.Text.Trim() != "" && CoolBlueGain.Text.Trim() != "")
             {
-                INIFILE.Profile.SaveWhiteBalanceProfile();
+                INIFILE.Profile.SaveWhiteBalanceProfile(this);
             }
             else
             {
@@ -2027,7 +2027,7 @@ namespace WebosSerialTool
         #region White Balance saving
         private void Get_WhiteBalance_data_Click(object sender, System.EventArgs e)
         {
-            INIFILE.Profile.LoadWhiteBalanceProfile();
+            INIFILE.Profile.LoadWhiteBalanceProfile(this);
         }
 
         private void Importdata_Click(object sender, System.EventArgs e)
@@ -2038,7 +2038,7 @@ namespace WebosSerialTool
 
         private void WhiteBalanceSave_Click(object sender, System.EventArgs e)
         {
-            INIFILE.Profile.SaveWhiteBalanceProfile();
+            INIFILE.Profile.SaveWhiteBalanceProfile(this);
         }
         #endregion
         #region Button Save

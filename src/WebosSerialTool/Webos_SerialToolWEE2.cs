@@ -695,7 +695,7 @@ namespace WebosSerialTool
 				CoolRedGain.Text.Trim() != ""&& CoolGreenGain.Text.Trim() != ""
 				&& CoolBlueGain.Text.Trim() != "" )
 			{
-				INIFILE.Profile.SaveWhiteBalanceProfile();
+				INIFILE.Profile.SaveWhiteBalanceProfile(this);
 			}
 			else
 			{
@@ -1764,7 +1764,7 @@ namespace WebosSerialTool
 
 		private void Get_WhiteBalance_data_Click(object sender, System.EventArgs e)
 		{
-			INIFILE.Profile.LoadWhiteBalanceProfile();
+			INIFILE.Profile.LoadWhiteBalanceProfile(this);
 		}
 
 		private void Importdata_Click(object sender, System.EventArgs e)
@@ -1775,7 +1775,7 @@ namespace WebosSerialTool
 
 		private void WhiteBalanceSave_Click(object sender, System.EventArgs e)
 		{
-			INIFILE.Profile.SaveWhiteBalanceProfile();
+			INIFILE.Profile.SaveWhiteBalanceProfile(this);
 		}
 		/// <summary>
 		/// 此函数用与检测服务器是否连通

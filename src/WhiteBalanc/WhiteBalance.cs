@@ -221,17 +221,17 @@ namespace WhiteBalanc
         /// </summary>
         private void WhiteBalanceSave_Click(object sender, FormClosedEventArgs e)
         {
-            INIFILE.Profile.SaveWhiteBalanceProfile();
+            INIFILE.Profile.SaveWhiteBalanceProfile(this);
         }
 
         private void WhiteBalanceSave_Click(object sender, EventArgs e)
         {
-            INIFILE.Profile.SaveWhiteBalanceProfile();
+            INIFILE.Profile.SaveWhiteBalanceProfile(this);
 
         }
         private void Get_WhiteBalance_data_Click(object sender, EventArgs e)
         {
-            INIFILE.Profile.LoadWhiteBalanceProfile();
+            INIFILE.Profile.LoadWhiteBalanceProfile(this);
         }
 
         private void Medium_Click(object sender, EventArgs e)

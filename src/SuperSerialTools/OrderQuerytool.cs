@@ -287,7 +287,7 @@ namespace SuperSerialTools
                 // designer means changing the matching case too.
                 switch (母片软件.SelectedTab.Text)
                 {
-                    case "订单查询":
+                    case "样品查询":
                         // The search handlers ignore their arguments, so the key event arguments
                         // are passed on unchanged.
                         Query_tool_Click(sender, e);

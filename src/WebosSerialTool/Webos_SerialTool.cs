@@ -2313,9 +2313,9 @@ namespace WebosSerialTool
             Tool_CRC.Text = data.Tables["option"].Rows[0]["Tool_CRC"].ToString();
             Model_Name.Text = data.Tables["option"].Rows[0]["Model_Name"].ToString();
             Area_Option.Text = data.Tables["option"].Rows[0]["Area_Option"].ToString();
-            BrandName.Text = data.Tables["option"].Rows[0]["BrandName"].ToString();
-            ManufacturerName.Text = data.Tables["option"].Rows[0]["ManufacturerName"].ToString();
-            pakVersion.Text = data.Tables["option"].Rows[0]["pakVersion"].ToString();
+            BrandNametext.Text = data.Tables["option"].Rows[0]["BrandName"].ToString();
+            ManufacturerNametext.Text = data.Tables["option"].Rows[0]["ManufacturerName"].ToString();
+            pakVersiontext.Text = data.Tables["option"].Rows[0]["pakVersion"].ToString();
         }
         #endregion
         #region 设置

@@ -2071,9 +2071,9 @@ namespace WebosSerialTool
 				Tool_CRC.Text = dataSet.Tables["option"].Rows[0]["Tool_CRC"].ToString(); 
 				Model_Name.Text = dataSet.Tables["option"].Rows[0]["Model_Name"].ToString(); 
                 Area_Option.Text = dataSet.Tables["option"].Rows[0]["Area_Option"].ToString(); 
-				BrandName.Text = dataSet.Tables["option"].Rows[0]["BrandName"].ToString(); 
-				ManufacturerName.Text = dataSet.Tables["option"].Rows[0]["ManufacturerName"].ToString(); 
-				pakVersion.Text = dataSet.Tables["option"].Rows[0]["pakVersion"].ToString(); 
+				BrandNametext.Text = dataSet.Tables["option"].Rows[0]["BrandName"].ToString(); 
+				ManufacturerNametext.Text = dataSet.Tables["option"].Rows[0]["ManufacturerName"].ToString(); 
+				pakVersiontext.Text = dataSet.Tables["option"].Rows[0]["pakVersion"].ToString(); 
 
 
 			}

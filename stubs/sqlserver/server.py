@@ -17,6 +17,7 @@ import sqlite3
 import struct
 import sys
 import threading
+import uuid
 from datetime import datetime, timedelta
 from decimal import Decimal
 
@@ -136,7 +137,7 @@ class Reader:
                     days, ticks = struct.unpack("<iI", raw)
                     stamp = datetime(1900, 1, 1) + timedelta(days=days, milliseconds=ticks * 10 / 3)
                 return stamp.strftime("%Y-%m-%d %H:%M:%S")
-            return str(__import__("uuid").UUID(bytes_le=raw)).upper()
+            return str(uuid.UUID(bytes_le=raw)).upper()
         if kind in (0x30, 0x34, 0x38, 0x7F, 0x32, 0x3B, 0x3E):  # fixed INT1 INT2 INT4 INT8 BIT REAL FLOAT
             fmt = {0x30: "<B", 0x34: "<h", 0x38: "<i", 0x7F: "<q", 0x32: "<B", 0x3B: "<f", 0x3E: "<d"}[kind]
             return self.unpack(fmt)

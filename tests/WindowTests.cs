@@ -58,5 +58,23 @@ namespace SuperSerialTools.Tests
             Assert.Equal("64", WhiteBalanc.WhiteBalance.Form.CoolBlueGain.Text);
             WhiteBalanc.WhiteBalance.Form.Close();
         }
+
+        [Fact]
+        public void Wee2WindowSavesAndLoadsItsOwnToolOptions()
+        {
+            Ui.Call(Ui.Main, "webosSerialToolWEE2ToolStripMenuItem_Click");
+            WebosSerialTool.Webos_SerialToolWEE2 wee2 = WebosSerialTool.Webos_SerialToolWEE2.Form;
+            Ui.Set(wee2, "Tool_option1", "395");
+            Ui.Set(wee2, "Model_Name", "43UR7800");
+            Ui.Dialogs(() => Ui.Call(wee2, "Tool_Option_Save"));
+            Assert.Equal("395", Profile.LoadProfile("Tool_option.ini", "Tool_option", "Tool_option1"));
+            Assert.Equal("43UR7800", Profile.LoadProfile("Tool_option.ini", "Isntat Option", "Model_Name"));
+            Ui.Set(wee2, "Tool_option1", "");
+            Ui.Set(wee2, "Model_Name", "");
+            Ui.Call(wee2, "Importdata_Click");
+            Assert.Equal("395", Ui.Text(wee2, "Tool_option1"));
+            Assert.Equal("43UR7800", Ui.Text(wee2, "Model_Name"));
+            wee2.Close();
+        }
     }
 }

@@ -150,7 +150,7 @@ namespace INIFILE
             string section = "White_Balance";
             foreach (string key in WhiteBalanceKeys)
             {
-                _file.WriteString(section, key, form.Controls.Find(key, true)[0].Text);
+                _file.WriteString(section, key, Box(form, key).Text);
             }
         }
 
@@ -165,8 +165,16 @@ namespace INIFILE
             string section = "White_Balance";
             foreach (string key in WhiteBalanceKeys)
             {
-                form.Controls.Find(key, true)[0].Text = _file.ReadString(section, key, "");
+                Box(form, key).Text = _file.ReadString(section, key, "");
             }
+        }
+
+        /// <summary>
+        /// The box of that name in the given window, wherever it sits in the window's controls.
+        /// </summary>
+        private static System.Windows.Forms.Control Box(System.Windows.Forms.Form form, string name)
+        {
+            return form.Controls.Find(name, true)[0];
         }
 
         /// <summary>
@@ -176,25 +184,25 @@ namespace INIFILE
             "WarmRedGain", "WarmGreenGain", "WarmBlueGain", "CoolRedGain", "CoolGreenGain", "CoolBlueGain" };
 
         /// <summary>
-        /// Fills the Webos_SerialTool form's option fields from Tool_option.ini. A missing key sets
+        /// Fills the given window's option fields from Tool_option.ini. A missing key sets
         /// its field to an empty string, so a stale value on screen is cleared rather than kept.
         /// </summary>
-        public static void LoadTool_OptionProfile()
+        public static void LoadTool_OptionProfile(System.Windows.Forms.Form form)
         {
             string str = AppDomain.CurrentDomain.BaseDirectory;
             _file = new IniFile(str + @"Tool_option.ini");
             string section = "Tool_option";
-            Webos_SerialTool.Form.Tool_option1.Text = _file.ReadString(section, "Tool_option1", "");
-            Webos_SerialTool.Form.Tool_option2.Text = _file.ReadString(section, "Tool_option2", "");
-            Webos_SerialTool.Form.Tool_option3.Text = _file.ReadString(section, "Tool_option3", "");
-            Webos_SerialTool.Form.Tool_option4.Text = _file.ReadString(section, "Tool_option4", "");
-            Webos_SerialTool.Form.Tool_option5.Text = _file.ReadString(section, "Tool_option5", "");
-            Webos_SerialTool.Form.Tool_option6.Text = _file.ReadString(section, "Tool_option6", "");
-            Webos_SerialTool.Form.Tool_CRC.Text = _file.ReadString(section, "Tool_CRC", "");
+            Box(form, "Tool_option1").Text = _file.ReadString(section, "Tool_option1", "");
+            Box(form, "Tool_option2").Text = _file.ReadString(section, "Tool_option2", "");
+            Box(form, "Tool_option3").Text = _file.ReadString(section, "Tool_option3", "");
+            Box(form, "Tool_option4").Text = _file.ReadString(section, "Tool_option4", "");
+            Box(form, "Tool_option5").Text = _file.ReadString(section, "Tool_option5", "");
+            Box(form, "Tool_option6").Text = _file.ReadString(section, "Tool_option6", "");
+            Box(form, "Tool_CRC").Text = _file.ReadString(section, "Tool_CRC", "");
             // KEYPATH lives in a separate "key" section of the same file. Only this method reads
             // it, and none of the save methods in this class write it, so its value must come from
             // elsewhere or from hand editing.
-            Webos_SerialTool.Form.KEYPATH.Text = _file.ReadString("key", "KEYPATH", "");
+            Box(form, "KEYPATH").Text = _file.ReadString("key", "KEYPATH", "");
         }
 
         /// <summary>
@@ -202,19 +210,19 @@ namespace INIFILE
         /// Correcting its spelling in only one place would orphan the values already stored in the
         /// file.
         /// </summary>
-        public static void LoadIsntatOptionProfile()
+        public static void LoadIsntatOptionProfile(System.Windows.Forms.Form form)
         {
             string str = AppDomain.CurrentDomain.BaseDirectory;
             _file = new IniFile(str + @"Tool_option.ini");
             // Both forms read and write this same section in the same file. A save from either
             // form is what the other form shows on its next load.
             string section = "Isntat Option";
-            Webos_SerialTool.Form.Model_Name.Text = _file.ReadString(section, "Model_Name", "");
-            Webos_SerialTool.Form.Serial_Number.Text = _file.ReadString(section, "Serial_Number", "");
-            Webos_SerialTool.Form.Area_Option.Text = _file.ReadString(section, "Area_Option", "");
-            Webos_SerialTool.Form.BrandNametext.Text = _file.ReadString(section, "BrandName", "");
-            Webos_SerialTool.Form.ManufacturerNametext.Text = _file.ReadString(section, "ManufacturerName", "");
-            Webos_SerialTool.Form.pakVersiontext.Text = _file.ReadString(section, "pakVersion", "");
+            Box(form, "Model_Name").Text = _file.ReadString(section, "Model_Name", "");
+            Box(form, "Serial_Number").Text = _file.ReadString(section, "Serial_Number", "");
+            Box(form, "Area_Option").Text = _file.ReadString(section, "Area_Option", "");
+            Box(form, "BrandNametext").Text = _file.ReadString(section, "BrandName", "");
+            Box(form, "ManufacturerNametext").Text = _file.ReadString(section, "ManufacturerName", "");
+            Box(form, "pakVersiontext").Text = _file.ReadString(section, "pakVersion", "");
         }
 
         /// <summary>
@@ -253,21 +261,21 @@ namespace INIFILE
         }
 
         /// <summary>
-        /// Saves from the Webos_SerialTool form into the Tool_option section that
+        /// Saves from the given window into the Tool_option section that
         /// SaveSerialTools_OptionProfile also writes. The most recent save from either form wins.
         /// </summary>
-        public static void SaveTool_OptionProfile()
+        public static void SaveTool_OptionProfile(System.Windows.Forms.Form form)
         {
             string str = AppDomain.CurrentDomain.BaseDirectory;
             _file = new IniFile(str + @"Tool_option.ini");
             string section = "Tool_option";
-            _file.WriteString(section, "Tool_option1", Webos_SerialTool.Form.Tool_option1.Text);
-            _file.WriteString(section, "Tool_option2", Webos_SerialTool.Form.Tool_option2.Text);
-            _file.WriteString(section, "Tool_option3", Webos_SerialTool.Form.Tool_option3.Text);
-            _file.WriteString(section, "Tool_option4", Webos_SerialTool.Form.Tool_option4.Text);
-            _file.WriteString(section, "Tool_option5", Webos_SerialTool.Form.Tool_option5.Text);
-            _file.WriteString(section, "Tool_option6", Webos_SerialTool.Form.Tool_option6.Text);
-            _file.WriteString(section, "Tool_CRC", Webos_SerialTool.Form.Tool_CRC.Text);
+            _file.WriteString(section, "Tool_option1", Box(form, "Tool_option1").Text);
+            _file.WriteString(section, "Tool_option2", Box(form, "Tool_option2").Text);
+            _file.WriteString(section, "Tool_option3", Box(form, "Tool_option3").Text);
+            _file.WriteString(section, "Tool_option4", Box(form, "Tool_option4").Text);
+            _file.WriteString(section, "Tool_option5", Box(form, "Tool_option5").Text);
+            _file.WriteString(section, "Tool_option6", Box(form, "Tool_option6").Text);
+            _file.WriteString(section, "Tool_CRC", Box(form, "Tool_CRC").Text);
         }
 
         /// <summary>
@@ -292,17 +300,17 @@ namespace INIFILE
         /// Overwrites the shared "Isntat Option" section with this form's fields, including empty
         /// ones.
         /// </summary>
-        public static void SaveIsntatOptionProfile()
+        public static void SaveIsntatOptionProfile(System.Windows.Forms.Form form)
         {
             string str = AppDomain.CurrentDomain.BaseDirectory;
             _file = new IniFile(str + @"Tool_option.ini");
             string section = "Isntat Option";
-            _file.WriteString(section, "Model_Name", Webos_SerialTool.Form.Model_Name.Text);
-            _file.WriteString(section, "Serial_Number", Webos_SerialTool.Form.Serial_Number.Text);
-            _file.WriteString(section, "Area_Option", Webos_SerialTool.Form.Area_Option.Text);
-            _file.WriteString(section, "BrandName", Webos_SerialTool.Form.BrandNametext.Text);
-            _file.WriteString(section, "ManufacturerName", Webos_SerialTool.Form.ManufacturerNametext.Text);
-            _file.WriteString(section, "pakVersion", Webos_SerialTool.Form.pakVersiontext.Text);
+            _file.WriteString(section, "Model_Name", Box(form, "Model_Name").Text);
+            _file.WriteString(section, "Serial_Number", Box(form, "Serial_Number").Text);
+            _file.WriteString(section, "Area_Option", Box(form, "Area_Option").Text);
+            _file.WriteString(section, "BrandName", Box(form, "BrandNametext").Text);
+            _file.WriteString(section, "ManufacturerName", Box(form, "ManufacturerNametext").Text);
+            _file.WriteString(section, "pakVersion", Box(form, "pakVersiontext").Text);
         }
 
         /// <summary>

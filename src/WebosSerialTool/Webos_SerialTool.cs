@@ -315,8 +315,8 @@ namespace WebosSerialTool
 
         private void Tool_Optiondiy_Load(object sender, System.EventArgs e)
         {
-            INIFILE.Profile.LoadTool_OptionProfile();
-            INIFILE.Profile.LoadIsntatOptionProfile();
+            INIFILE.Profile.LoadTool_OptionProfile(this);
+            INIFILE.Profile.LoadIsntatOptionProfile(this);
             Tips.Text = "";
         }
 
@@ -742,13 +742,13 @@ namespace WebosSerialTool
         {
             if (Tool_option1.Text.Trim() != "" && Tool_option2.Text.Trim() != "" && Tool_option3.Text.Trim() != "" && Tool_option4.Text.Trim() != "" && Tool_option5.Text.Trim() != "" && Tool_option6.Text.Trim() != "")
             {
-                INIFILE.Profile.SaveTool_OptionProfile();
+                INIFILE.Profile.SaveTool_OptionProfile(this);
             }
             else
             {
                 MessageBox.Show("数据不完全，请验证！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
-            INIFILE.Profile.SaveIsntatOptionProfile();
+            INIFILE.Profile.SaveIsntatOptionProfile(this);
 
             btnSaveTool_option_Click(sender,e);
         }
@@ -2032,8 +2032,8 @@ namespace WebosSerialTool
 
         private void Importdata_Click(object sender, System.EventArgs e)
         {
-            INIFILE.Profile.LoadIsntatOptionProfile();
-            INIFILE.Profile.LoadTool_OptionProfile();
+            INIFILE.Profile.LoadIsntatOptionProfile(this);
+            INIFILE.Profile.LoadTool_OptionProfile(this);
         }
 
         private void WhiteBalanceSave_Click(object sender, System.EventArgs e)

@@ -1,0 +1,61 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using SerialsttingForm;
+
+namespace SuperSerialTools.Tests
+{
+    /// <summary>
+    /// Test helper for the TV board stand-in that tests/run starts (stubs/board): opens its port
+    /// the way a user does in 串口设置 and reads the frames it logged.
+    /// </summary>
+    static class Board
+    {
+        public static readonly string Port = Environment.GetEnvironmentVariable("BOARD_PORT") ?? "/dev/ttyUSB9";
+        static readonly string Log = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/run/board.log");
+
+        /// <summary>Opens 串口设置 from the menu, picks the stand-in's port and clicks 打开串口.</summary>
+        public static Serialsetting Open(string port = null)
+        {
+            Ui.Call(Ui.Main, "串口设置ToolStripMenuItem_Click");
+            Serialsetting form = Serialsetting.Form;
+            if (!Ui.Main.sp1.IsOpen)
+            {
+                Ui.Set(form, "comboBoxPort", port ?? Port);
+                Ui.Dialogs(() => Ui.Call(form, "btnOpen_Click"));
+            }
+            return form;
+        }
+
+        /// <summary>
+        /// Runs the action with the port open and returns the frames the stand-in received
+        /// meanwhile, as hex ("41 48 20 30 30 20 66 66 0D").
+        /// </summary>
+        public static List<string> Frames(Action action, bool open = true)
+        {
+            if (open)
+            {
+                Open();
+            }
+            long start = new FileInfo(Log).Length;
+            action();
+            Thread.Sleep(150);
+            Application.DoEvents();
+            using (FileStream f = new FileStream(Log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+            {
+                f.Seek(start, SeekOrigin.Begin);
+                return new StreamReader(f).ReadToEnd().Split('\n').Where(l => l.Contains(" <- "))
+                    .Select(l => l.Substring(l.IndexOf(" <- ") + 4).Split('|')[0].Trim()).ToList();
+            }
+        }
+
+        /// <summary>Hex of an ASCII frame ending in 0D: "AH 00 ff" gives "41 48 20 30 30 20 66 66 0D".</summary>
+        public static string Hex(string text)
+        {
+            return string.Join(" ", (text + "\r").Select(c => ((int)c).ToString("X2")));
+        }
+    }
+}

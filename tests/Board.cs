@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using SerialsttingForm;
@@ -30,6 +31,17 @@ namespace SuperSerialTools.Tests
             return form;
         }
 
+        /// <summary>Closes the port with 串口设置's 关闭串口 button; returns the settings window.</summary>
+        public static Serialsetting Close()
+        {
+            Ui.Call(Ui.Main, "串口设置ToolStripMenuItem_Click");
+            if (Ui.Main.sp1.IsOpen)
+            {
+                Ui.Call(Serialsetting.Form, "btnOpen_Click");
+            }
+            return Serialsetting.Form;
+        }
+
         /// <summary>
         /// Runs the action with the port open and returns the frames the stand-in received
         /// meanwhile, as hex ("41 48 20 30 30 20 66 66 0D").
@@ -50,6 +62,12 @@ namespace SuperSerialTools.Tests
                 return new StreamReader(f).ReadToEnd().Split('\n').Where(l => l.Contains(" <- "))
                     .Select(l => l.Substring(l.IndexOf(" <- ") + 4).Split('|')[0].Trim()).ToList();
             }
+        }
+
+        /// <summary>Ten hex digits in pairs, as option writes carry a value: 1001 gives "00 00 00 03 e9".</summary>
+        public static string Pairs(long value)
+        {
+            return Regex.Replace(value.ToString("x10"), "..(?!$)", "$0 ");
         }
 
         /// <summary>Hex of an ASCII frame ending in 0D: "AH 00 ff" gives "41 48 20 30 30 20 66 66 0D".</summary>

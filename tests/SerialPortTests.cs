@@ -12,9 +12,7 @@ namespace SuperSerialTools.Tests
         [Fact]
         public void OpeningTheBoardPortSavesTheSettingsAndTheyComeBackAtTheNextStart()
         {
-            Ui.Main.sp1.Close();
-            Ui.Call(Ui.Main, "串口设置ToolStripMenuItem_Click");
-            Serialsetting form = Serialsetting.Form;
+            Serialsetting form = Board.Close();
             Assert.Contains(Board.Port, Ui.Get<ComboBox>(form, "comboBoxPort").Items.Cast<string>());
             Ui.Set(form, "comboBoxPort", Board.Port);
             Ui.Set(form, "comboBoxBaudRate", "115200");
@@ -27,7 +25,7 @@ namespace SuperSerialTools.Tests
             Ui.Main.Close();
             form = Board.Open();
             Assert.Equal("115200", Ui.Text(form, "comboBoxBaudRate"));
-            Ui.Main.sp1.Close();
+            Board.Close();
             Ui.Set(form, "comboBoxBaudRate", "9600");
             Ui.Call(form, "btnOpen_Click");
             Assert.Equal("9600", Profile.LoadProfile("Config.ini", "CONFIG", "BaudRate"));
@@ -36,9 +34,7 @@ namespace SuperSerialTools.Tests
         [Fact]
         public void AMissingPortShowsTheErrorAndSavesNothing()
         {
-            Ui.Main.sp1.Close();
-            Ui.Call(Ui.Main, "串口设置ToolStripMenuItem_Click");
-            Serialsetting form = Serialsetting.Form;
+            Serialsetting form = Board.Close();
             Ui.Set(form, "comboBoxPort", "/dev/ttyUSB98");
             Ui.Set(form, "comboBoxBaudRate", "4800");
             Assert.Single(Ui.Dialogs(() => Ui.Call(form, "btnOpen_Click")));
@@ -61,8 +57,7 @@ namespace SuperSerialTools.Tests
         public void AClosedPortOpensTheSerialSettingsInsteadOfSending()
         {
             SerialTools main = Ui.Main;
-            Board.Open().Close();
-            main.sp1.Close();
+            Board.Close().Close();
             Ui.Set(main, "txtCmd7", "41 48 20 30 30 20 66 66 0D");
             Assert.Empty(Board.Frames(() => Ui.Call(main, "btnSend_Click", Ui.Get<Button>(main, "btnSend7"), EventArgs.Empty), false));
             Assert.True(Serialsetting.Form.Visible);

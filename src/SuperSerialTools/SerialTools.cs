@@ -40,7 +40,8 @@ namespace SuperSerialTools
         #region 串口
         /// <summary>
         /// 发送以空格分隔的十六进制字节，如 "41 48 20 30 30 20 66 66 0D"；先丢弃未读的输入，
-        /// 使随后读到的回复属于这一帧。
+        /// 使随后读到的回复属于这一帧。上一帧的回复没有被读走时，先等它到齐再丢弃，
+        /// 否则它可能在丢弃之后才到，被当作这一帧的回复（如写参数后紧接着读 CRC）。
         /// </summary>
         public void Send_Command(string command)
         {
@@ -50,15 +51,23 @@ namespace SuperSerialTools
             {
                 data[i] = Convert.ToByte(tokens[i], 16);
             }
+            if (replyPending)
+            {
+                Str_Return_Command();
+            }
             sp1.DiscardInBuffer();
             sp1.Write(data, 0, data.Length);
+            replyPending = true;
         }
+
+        private bool replyPending;
 
         /// <summary>
         /// 读取主板对刚发送帧的回复（ASCII）。最多等待 ReadTimeout，回复开始后停顿即结束；没有回复时为空。
         /// </summary>
         public string Str_Return_Command()
         {
+            replyPending = false;
             string text = "";
             int waited = 0;
             int quiet = 0;

@@ -45,16 +45,19 @@ class Board:
             self.text[key] = frame[4:].rstrip(b"\r").decode("ascii", "replace")
             return None, "%s written (length byte %02X)" % (key, frame[1])
         text = frame.rstrip(b"\r").decode("ascii", "replace")
-        cmd, _, data = text.partition(" 00 ")
-        data = data.strip()
+        parts = text.split() or [""]
+        cmd, args = parts[0], parts[1:]
+        data = " ".join(args[1:])      # after the set id 00
         if len(cmd) == 2 and cmd[0] == "A" and (cmd[1] in OPTIONS + "ZH"):
+            # Reads are "A<x> 00 ff"; writes carry the value's hex digits in pairs (options: ten
+            # digits, "AB 00 00 00 03 e9"; area code: set id 00 and four digits, "AH 00 00 12").
             x = cmd[1]
             width = 4 if x == "H" else 8
-            if data.lower() != "ff":
+            if args != ["00", "ff"]:
                 if x == "Z":
                     return self.reply(x, "NG", data), "CRC is not written"
                 try:
-                    value = int(data.replace(" ", ""), 16)
+                    value = int("".join(args), 16)
                 except ValueError:
                     return self.reply(x, "NG", data), "bad value"
                 if x == "H":

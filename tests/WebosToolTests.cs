@@ -6,50 +6,52 @@ using Xunit;
 
 namespace SuperSerialTools.Tests
 {
-    /// <summary>WebOS工具 (Webos_SerialTool) through the TV board stand-in.</summary>
+    /// <summary>WebOS工具 (Webos_SerialTool) and WEE2工具 (Webos_SerialToolWEE2) through the TV board stand-in.</summary>
     public class WebosToolTests
     {
+        const string Webos = "webosSerialToolToolStripMenuItem_Click", Wee2 = "webosSerialToolWEE2ToolStripMenuItem_Click";
         static readonly string[] Letters = { "B", "C", "F", "G", "J", "P" };
 
-        static Webos_SerialTool Tool()
+        static Form Tool(string menu)
         {
-            Ui.Call(Ui.Main, "webosSerialToolToolStripMenuItem_Click");
-            return Webos_SerialTool.Form;
+            Ui.Call(Ui.Main, menu);
+            return menu == Wee2 ? (Form)Webos_SerialToolWEE2.Form : Webos_SerialTool.Form;
         }
 
-        [Fact]
-        public void EachOptionIsWrittenReadBackAndChangesTheCrc()
+        [Theory, InlineData(Webos), InlineData(Wee2)]
+        public void EachOptionIsWrittenReadBackAndChangesTheCrc(string menu)
         {
-            Webos_SerialTool tool = Tool();
+            Form tool = Tool(menu);
             for (int i = 1; i <= 6; i++)
             {
-                string crc = tool.Tool_CRC.Text;
-                Ui.Set(tool, "Tool_option" + i, (1000 + i).ToString());
-                Assert.Equal(new[] { Board.Hex("A" + Letters[i - 1] + " " + Board.Pairs(1000 + i)), Board.Hex("AZ 00 ff") },
+                int value = (menu == Webos ? 1000 : 2000) + i;
+                string crc = Ui.Text(tool, "Tool_CRC");
+                Ui.Set(tool, "Tool_option" + i, value.ToString());
+                Assert.Equal(new[] { Board.Hex("A" + Letters[i - 1] + " " + Board.Pairs(value)), Board.Hex("AZ 00 ff") },
                     Board.Frames(() => Ui.Call(tool, "ToolOPT" + i + "_Send")));
-                Assert.NotEqual(crc, tool.Tool_CRC.Text);
+                Assert.NotEqual(crc, Ui.Text(tool, "Tool_CRC"));
                 Ui.Set(tool, "Tool_option" + i, "");
                 Assert.Equal(new[] { Board.Hex("A" + Letters[i - 1] + " 00 ff") }, Board.Frames(() => Ui.Call(tool, "ToolOPT" + i + "_Read_Click")));
-                Assert.Equal((1000 + i).ToString(), Ui.Text(tool, "Tool_option" + i));
+                Assert.Equal(value.ToString(), Ui.Text(tool, "Tool_option" + i));
             }
-            string written = tool.Tool_CRC.Text;
-            tool.Tool_CRC.Text = "";
+            string written = Ui.Text(tool, "Tool_CRC");
+            Ui.Set(tool, "Tool_CRC", "");
             Ui.Call(tool, "GET_Tool_CRC");
-            Assert.Equal(written, tool.Tool_CRC.Text);
+            Assert.Equal(written, Ui.Text(tool, "Tool_CRC"));
         }
 
-        [Fact]
-        public void SendAllWritesEveryItemAndGetAllReadsThemBack()
+        [Theory, InlineData(Webos), InlineData(Wee2)]
+        public void SendAllWritesEveryItemAndGetAllReadsThemBack(string menu)
         {
-            Webos_SerialTool tool = Tool();
+            Form tool = Tool(menu);
             string[] values = { "2155", "4361", "2817", "65", "1284", "33" };
             for (int i = 1; i <= 6; i++)
             {
                 Ui.Set(tool, "Tool_option" + i, values[i - 1]);
             }
-            tool.Area_Option.Text = "425";
-            tool.Model_Name.Text = "AB12";
-            tool.Serial_Number.Text = "SN7";
+            Ui.Set(tool, "Area_Option", "425");
+            Ui.Set(tool, "Model_Name", "AB12");
+            Ui.Set(tool, "Serial_Number", "SN7");
             Ui.Get<CheckBox>(tool, "Model_Name_checkBox").Checked = true;
             Ui.Get<CheckBox>(tool, "Serial_Number_checkBox").Checked = true;
             Assert.Equal(new[] { "AB 00 00 00 08 6b", "AC 00 00 00 11 09", "AF 00 00 00 0b 01", "AG 00 00 00 00 41",
@@ -57,83 +59,83 @@ namespace SuperSerialTools.Tests
                 .Concat(new[] { "A0 88 73 62 41 42 31 32 0D", "A0 87 73 61 53 4E 37 0D" }),
                 Board.Frames(() => Ui.Call(tool, "Send_All_Command_Click")));
 
-            foreach (TextBox box in new[] { tool.Tool_option1, tool.Tool_option6, tool.Tool_CRC, tool.Area_Option, tool.Model_Name, tool.Serial_Number })
+            foreach (string box in new[] { "Tool_option1", "Tool_option6", "Tool_CRC", "Area_Option", "Model_Name", "Serial_Number" })
             {
-                box.Text = "";
+                Ui.Set(tool, box, "");
             }
-            string crc = tool.Tool_CRC.Text;
             Assert.Equal(13, Board.Frames(() => Ui.Call(tool, "GET_All_ToolOPT")).Count);
-            Assert.Equal("2155", tool.Tool_option1.Text);
-            Assert.Equal("33", tool.Tool_option6.Text);
-            Assert.Matches("^[0-9]+$", tool.Tool_CRC.Text);
-            Assert.Equal("425", tool.Area_Option.Text);
-            Assert.Equal("AB12", tool.Model_Name.Text);
-            Assert.Equal("SN7", tool.Serial_Number.Text);
+            Assert.Equal("2155", Ui.Text(tool, "Tool_option1"));
+            Assert.Equal("33", Ui.Text(tool, "Tool_option6"));
+            Assert.Matches("^[0-9]+$", Ui.Text(tool, "Tool_CRC"));
+            Assert.Equal("425", Ui.Text(tool, "Area_Option"));
+            Assert.Equal("AB12", Ui.Text(tool, "Model_Name"));
+            Assert.Equal("SN7", Ui.Text(tool, "Serial_Number"));
+            Assert.Equal("LGE", Ui.Text(tool, "ManufacturerNametext"));
             Assert.Equal("重新获取", Ui.Text(tool, "GetAllOption"));
         }
 
-        [Fact]
-        public void SendAllRefusesANonNumericOption()
+        [Theory, InlineData(Webos), InlineData(Wee2)]
+        public void SendAllRefusesANonNumericOption(string menu)
         {
-            Webos_SerialTool tool = Tool();
+            Form tool = Tool(menu);
             Ui.Set(tool, "Tool_option2", "12x");
             Assert.Empty(Board.Frames(() => Assert.Single(Ui.Dialogs(() => Ui.Call(tool, "Send_All_Command_Click")))));
             Ui.Set(tool, "Tool_option2", "12");
         }
 
-        [Fact]
-        public void AreaCodeIsWrittenAndReadBack()
+        [Theory, InlineData(Webos), InlineData(Wee2)]
+        public void AreaCodeIsWrittenAndReadBack(string menu)
         {
-            Webos_SerialTool tool = Tool();
-            tool.Area_Option.Text = "18";
+            Form tool = Tool(menu);
+            Ui.Set(tool, "Area_Option", "18");
             Assert.Equal(new[] { Board.Hex("AH 00 00 12") }, Board.Frames(() => Ui.Call(tool, "Area_Option_Send")));
-            tool.Area_Option.Text = "";
+            Ui.Set(tool, "Area_Option", "");
             Assert.Equal(new[] { Board.Hex("AH 00 ff") }, Board.Frames(() => Ui.Call(tool, "Area_Option_Click")));
-            Assert.Equal("18", tool.Area_Option.Text);
+            Assert.Equal("18", Ui.Text(tool, "Area_Option"));
         }
 
-        [Fact]
-        public void AnEmptyAreaCodeShowsAnErrorAndSendsNothing()
+        [Theory, InlineData(Webos), InlineData(Wee2)]
+        public void AnEmptyAreaCodeShowsAnErrorAndSendsNothing(string menu)
         {
-            Webos_SerialTool tool = Tool();
-            tool.Area_Option.Text = "";
+            Form tool = Tool(menu);
+            Ui.Set(tool, "Area_Option", "");
             Assert.Empty(Board.Frames(() => Assert.Equal(new[] { "请输入区域码" }, Ui.Dialogs(() => Ui.Call(tool, "Area_Option_Send")))));
         }
 
-        [Fact]
-        public void ModelNameAndSerialNumberAreWrittenAndReadBack()
+        [Theory, InlineData(Webos), InlineData(Wee2)]
+        public void ModelNameAndSerialNumberAreWrittenAndReadBack(string menu)
         {
-            Webos_SerialTool tool = Tool();
-            tool.Model_Name.Text = "55UK6300";
-            tool.Serial_Number.Text = "812RM123";
+            Form tool = Tool(menu);
+            Ui.Set(tool, "Model_Name", "55UK6300");
+            Ui.Set(tool, "Serial_Number", "812RM123");
             Assert.Equal(new[] { "A0 8C 73 62 35 35 55 4B 36 33 30 30 0D", "A0 8C 73 61 38 31 32 52 4D 31 32 33 0D" },
                 Board.Frames(() => { Ui.Call(tool, "Model_Name_Send"); Ui.Call(tool, "Serial_NumberSend"); }));
-            tool.Model_Name.Text = "";
-            tool.Serial_Number.Text = "";
+            Ui.Set(tool, "Model_Name", "");
+            Ui.Set(tool, "Serial_Number", "");
             Assert.Equal(new[] { "A1 94 73 62 0D", "A1 94 73 61 0D" }, Board.Frames(() => { Ui.Call(tool, "ModenName_Click"); Ui.Call(tool, "SN_Click"); }));
-            Assert.Equal("55UK6300", tool.Model_Name.Text);
-            Assert.Equal("812RM123", tool.Serial_Number.Text);
+            Assert.Equal("55UK6300", Ui.Text(tool, "Model_Name"));
+            Assert.Equal("812RM123", Ui.Text(tool, "Serial_Number"));
         }
 
-        [Fact]
-        public void BrandManufacturerAndPakVersionAreRead()
+        [Theory, InlineData(Webos), InlineData(Wee2)]
+        public void BrandManufacturerAndPakVersionAreRead(string menu)
         {
-            Webos_SerialTool tool = Tool();
+            Form tool = Tool(menu);
             Assert.Equal(new[] { "WEE 00 01", "WEE 00 02", "WEE 00 00" }.Select(Board.Hex), Board.Frames(() =>
             {
                 Ui.Call(tool, "BrandName_Click");
                 Ui.Call(tool, "ManufacturerName_Click");
                 Ui.Call(tool, "pakVersion_Click");
             }));
-            Assert.Equal("LG", tool.BrandNametext.Text);
-            Assert.Equal("LGE", tool.ManufacturerNametext.Text);
-            Assert.Equal("04.20.13", tool.pakVersiontext.Text);
+            Assert.Equal("LG", Ui.Text(tool, "BrandNametext"));
+            Assert.Equal("LGE", Ui.Text(tool, "ManufacturerNametext"));
+            Assert.Equal("04.20.13", Ui.Text(tool, "pakVersiontext"));
         }
 
-        [Fact]
-        public void PakAndChannelMapCommandsAreSent()
+        [Theory, InlineData(Webos), InlineData(Wee2)]
+        public void PakAndChannelMapCommandsAreSent(string menu)
         {
-            Webos_SerialTool tool = Tool();
+            Form tool = Tool(menu);
             Assert.Equal(new[] { "WEE 00 06", "WEE 00 05", "WEE 00 04" }.Select(Board.Hex), Board.Frames(() =>
             {
                 Ui.Call(tool, "pak_Click");
@@ -142,10 +144,10 @@ namespace SuperSerialTools.Tests
             }));
         }
 
-        [Fact]
-        public void IrKeysAreSentAsMcFrames()
+        [Theory, InlineData(Webos), InlineData(Wee2)]
+        public void IrKeysAreSentAsMcFrames(string menu)
         {
-            Webos_SerialTool tool = Tool();
+            Form tool = Tool(menu);
             Ui.Set(tool, "IrKeyCode", "4D");
             Assert.Equal(new[] { "FE", "5B", "FB", "FA", "FF", "4D", "10", "14", "11", "13" }.Select(k => Board.Hex("MC 00 " + k)), Board.Frames(() =>
             {
@@ -156,11 +158,11 @@ namespace SuperSerialTools.Tests
             }));
         }
 
-        [Fact]
-        public void WhiteBalanceStartsFinishesAndResets()
+        [Theory, InlineData(Webos), InlineData(Wee2)]
+        public void WhiteBalanceStartsFinishesAndResets(string menu)
         {
-            Webos_SerialTool tool = Tool();
-            Assert.Equal(new[] { "wb 00 00" }.Select(Board.Hex), Board.Frames(() => Ui.Call(tool, "StartWhiteBalance_Click")));
+            Form tool = Tool(menu);
+            Assert.Equal(new[] { Board.Hex("wb 00 00") }, Board.Frames(() => Ui.Call(tool, "StartWhiteBalance_Click")));
             Assert.Equal("白平衡进行中", Ui.Text(tool, "Tips"));
             Assert.Equal(new[] { "wb 00 ef", "wb 00 ff" }.Select(Board.Hex), Board.Frames(() =>
             {
@@ -170,17 +172,19 @@ namespace SuperSerialTools.Tests
             Assert.Equal("开始白平衡", Ui.Text(tool, "startWhiteBalance"));
         }
 
-        [Fact]
-        public void WhiteBalanceGainsAreSentAllOrByColourTemperature()
+        [Theory, InlineData(Webos), InlineData(Wee2)]
+        public void WhiteBalanceGainsAreSentAllOrByColourTemperature(string menu)
         {
-            Webos_SerialTool tool = Tool();
+            Form tool = Tool(menu);
             string[] boxes = { "MediumRedGain", "MediumGreenGain", "MediumBlueGain", "WarmRedGain", "WarmGreenGain", "WarmBlueGain", "CoolRedGain", "CoolGreenGain", "CoolBlueGain" };
             for (int i = 0; i < 9; i++)
             {
                 Ui.Set(tool, boxes[i], (120 + i).ToString());
             }
             string[] gains = Enumerable.Range(0, 9).Select(i => "j" + (char)('a' + i) + " 00 " + (120 + i).ToString("x")).ToArray();
-            Assert.Equal(gains.Concat(new[] { "wb 00 ff" }).Select(Board.Hex), Board.Frames(() => Ui.Call(tool, "WhiteBalanceSend_Click")));
+            // WEE2 sends one frame per colour temperature: Cool, Medium, Warm gains, then the offsets (64 = 40).
+            string[] all = menu == Webos ? gains : new[] { "JJ 00 7e 7f 80", "JK 00 78 79 7a", "JL 00 7b 7c 7d" }.Select(f => f + " 40 40 40").ToArray();
+            Assert.Equal(all.Concat(new[] { "wb 00 ff" }).Select(Board.Hex), Board.Frames(() => Ui.Call(tool, "WhiteBalanceSend_Click")));
             Assert.Equal(gains.Skip(3).Concat(gains.Take(3)).Select(Board.Hex), Board.Frames(() =>
             {
                 Ui.Call(tool, "Warm_Click");
@@ -189,10 +193,11 @@ namespace SuperSerialTools.Tests
             }));
         }
 
-        [Fact]
-        public void TheIrRemoteWindowSendsItsKeys()
+        [Theory, InlineData(Webos), InlineData(Wee2)]
+        public void TheIrRemoteWindowSendsItsKeys(string menu)
         {
-            Webos_SerialTool tool = Tool();
+            Tool(Webos);
+            Form tool = Tool(menu);
             Ui.Call(tool, "IR_Romote_Controller_Click");
             Webos_IR_Romote_Controller remote = Webos_IR_Romote_Controller.Form;
             Assert.True(remote.Visible);

@@ -1101,7 +1101,7 @@ namespace WebosSerialTool
             string REG_BURN_AREA_SET_CMD_Code = Convert.ToString(Convert.ToInt16(Area_Option.Text), 16);
             // Example: 291 is 0x123, padded to "0123". The four placeholders become 30 31 32 33,
             // giving 41 48 20 30 30 20 30 31 20 32 33 0D.
-            if (REG_BURN_AREA_SET_CMD_Code.Length < 4)
+            while (REG_BURN_AREA_SET_CMD_Code.Length < 4)
             {
                 REG_BURN_AREA_SET_CMD_Code = REG_BURN_AREA_SET_CMD_Code.Insert(0, "0");
             }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
@@ -61,6 +62,34 @@ namespace SuperSerialTools.Tests
                 f.Seek(start, SeekOrigin.Begin);
                 return new StreamReader(f).ReadToEnd().Split('\n').Where(l => l.Contains(" <- "))
                     .Select(l => l.Substring(l.IndexOf(" <- ") + 4).Split('|')[0].Trim()).ToList();
+            }
+        }
+
+        /// <summary>
+        /// Runs the action; the file dialog it opens gets the path typed in its file-name box and
+        /// its Open/Save button clicked, as a user would.
+        /// </summary>
+        public static void ChooseFile(string path, Action action)
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    const BindingFlags field = BindingFlags.NonPublic | BindingFlags.Instance;
+                    object dialog = f.GetType().GetField("owner", field).GetValue(f);
+                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", field).GetValue(dialog)).Text = path;
+                    ((Button)typeof(FileDialog).GetField("openSaveButton", field).GetValue(dialog)).PerformClick();
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Stop();
             }
         }
 

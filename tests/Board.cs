@@ -55,7 +55,11 @@ namespace SuperSerialTools.Tests
             }
             long start = new FileInfo(Log).Length;
             action();
-            Thread.Sleep(150);
+            // Until the stand-in's log has been still for 150 ms.
+            for (long size = -1; size != new FileInfo(Log).Length; Thread.Sleep(150))
+            {
+                size = new FileInfo(Log).Length;
+            }
             Application.DoEvents();
             using (FileStream f = new FileStream(Log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
             {

@@ -70,21 +70,45 @@ namespace SuperSerialTools.Tests
         }
 
         /// <summary>
-        /// Runs the action; the file dialog it opens gets the path typed in its file-name box and
-        /// its Open/Save button clicked, as a user would.
+        /// Runs the action; in the file dialog it opens, the path's folder and then the path are
+        /// typed in the file-name box and Open/Save is clicked, as a user would. A message box on
+        /// top, such as Mono's "~/Desktop does not exist" when the dialog starts there, is closed.
         /// </summary>
         public static void ChooseFile(string path, Action action)
         {
+            const BindingFlags field = BindingFlags.NonPublic | BindingFlags.Instance;
+            bool clicking = false;
+            int clicks = 0;
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += delegate
             {
+                FileDialog dialog = null;
+                Form top = null;
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                 {
-                    const BindingFlags field = BindingFlags.NonPublic | BindingFlags.Instance;
-                    object dialog = f.GetType().GetField("owner", field).GetValue(f);
-                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", field).GetValue(dialog)).Text = path;
-                    ((Button)typeof(FileDialog).GetField("openSaveButton", field).GetValue(dialog)).PerformClick();
+                    if (f.GetType().GetField("owner", field)?.GetValue(f) is FileDialog owner)
+                    {
+                        dialog = owner;
+                        top = f;
+                    }
+                    else
+                    {
+                        f.Close();
+                        return;
+                    }
                 }
+                if (dialog == null || clicking)
+                {
+                    return;
+                }
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", field).GetValue(dialog)).Text = clicks++ == 0 ? Path.GetDirectoryName(path) : path;
+                Button open = (Button)typeof(FileDialog).GetField("openSaveButton", field).GetValue(dialog);
+                clicking = true;
+                top.BeginInvoke((Action)delegate
+                {
+                    open.PerformClick();
+                    clicking = false;
+                });
             };
             timer.Start();
             try

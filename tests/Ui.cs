@@ -15,13 +15,18 @@ namespace SuperSerialTools.Tests
     {
         const BindingFlags All = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
 
-        /// <summary>The main window, made once as Program does.</summary>
+        /// <summary>The main window, made once as Program does, and again after a test closed it.</summary>
         public static SerialTools Main
         {
             get
             {
                 if (SerialTools.frm1 == null || SerialTools.frm1.IsDisposed)
                 {
+                    // A new start: 串口设置 of the last one, whose button tells that port's state, goes too.
+                    if (SerialsttingForm.Serialsetting.Form != null && !SerialsttingForm.Serialsetting.Form.IsDisposed)
+                    {
+                        SerialsttingForm.Serialsetting.Form.Close();
+                    }
                     new SerialTools().Show();
                 }
                 return SerialTools.frm1;

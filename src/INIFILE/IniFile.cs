@@ -59,6 +59,10 @@ namespace INIFILE
                 if (line.StartsWith("[") && line.EndsWith("]"))
                 {
                     current = line.Substring(1, line.Length - 2).Trim();
+                    if (sectionEnd < 0 && Same(current, section))
+                    {
+                        sectionEnd = i;
+                    }
                     continue;
                 }
                 if (!Same(current, section))
@@ -76,10 +80,6 @@ namespace INIFILE
                     Save(lines);
                     return;
                 }
-            }
-            if (sectionEnd < 0)
-            {
-                sectionEnd = lines.FindIndex(l => Same(l.Trim().TrimStart('[').TrimEnd(']').Trim(), section) && l.Trim().StartsWith("["));
             }
             if (sectionEnd < 0)
             {

@@ -15,7 +15,7 @@ namespace SuperSerialTools.Tests
     /// </summary>
     public class DatabaseTests
     {
-        static object Sql(string text, params object[] values)
+        internal static object Sql(string text, params object[] values)
         {
             using (SqlConnection con = new SqlConnection(Ui.Main.Get_ConString("areaoption")))
             {

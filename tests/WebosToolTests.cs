@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using WebosSerialTool;
@@ -207,6 +208,88 @@ namespace SuperSerialTools.Tests
                 Ui.Call(remote, "OK_Click");
             }));
             remote.Close();
+        }
+
+        [Theory, InlineData(Webos), InlineData(Wee2)]
+        public void AChosenKeyFileShowsItsName(string menu)
+        {
+            Form tool = Tool(menu);
+            string key = Path.Combine(Path.GetTempPath(), "keys", "mac_0001.bin");
+            Directory.CreateDirectory(Path.GetDirectoryName(key));
+            File.WriteAllText(key, "");
+            Board.ChooseFile(key, () => Ui.Call(tool, "MACpath_Click"));
+            Assert.Equal("mac_0001.bin", Ui.Text(tool, "MAC_KEY"));
+        }
+
+        [Fact]
+        public void RegionBacklightPvrAndKeyTypeFillTheOptions()
+        {
+            Form tool = Tool(Webos);
+            Ui.Get<CheckBox>(tool, "Vby1LVDS").Checked = true;
+            Assert.Empty(Ui.Dialogs(() =>
+            {
+                Ui.Get<ComboBox>(tool, "region").SelectedItem = "北美";
+                Assert.Equal(Enumerable.Range(0, 7).Select(i => OPT_Data.Tool_option_data[3, i]),
+                    new[] { "Tool_option1", "Tool_option2", "Tool_option3", "Tool_option4", "Tool_option5", "Tool_option6", "Tool_CRC" }.Select(b => Ui.Text(tool, b)));
+                Ui.Get<ComboBox>(tool, "region").SelectedItem = "欧洲";
+                Ui.Get<CheckBox>(tool, "Vby1LVDS").Checked = false;
+                Assert.Equal(OPT_Data.Tool_option_data[5, 4] + " " + OPT_Data.Tool_option_data[5, 6], Ui.Text(tool, "Tool_option5") + " " + Ui.Text(tool, "Tool_CRC"));
+                Ui.Get<CheckBox>(tool, "Vby1LVDS").Checked = true;
+                Ui.Get<ComboBox>(tool, "backLight").SelectedItem = "100";
+                Assert.Equal(OPT_Data.Option6_data[0, 15], Ui.Text(tool, "Tool_option6"));
+                Ui.Get<ComboBox>(tool, "Pvr").SelectedItem = "OFF";
+                Assert.Equal(OPT_Data.Option6_data[1, 15], Ui.Text(tool, "Tool_option6"));
+                Ui.Get<ComboBox>(tool, "KEY_Box").SelectedItem = "Joystick";
+                Assert.Equal("64", Ui.Text(tool, "Tool_option4"));
+            }));
+            Ui.Call(tool, "Tool_option_calculate");
+            Assert.Equal("18a 40 10508f00 " + OPT_Data.Tool_option_data[0, 6], string.Join(" ", new[] { "Value16_1", "Value16_4", "Value16_6", "dis_Tool_CRC" }.Select(b => Ui.Text(tool, b))));
+            Ui.Call(tool, "Clean_Click");
+            Assert.All(new[] { "Tool_option1", "Tool_option6", "Tool_CRC", "Value16_1", "dis_Tool_CRC" }, b => Assert.Equal("", Ui.Text(tool, b)));
+        }
+
+        [Fact]
+        public void TtlButtonsAppendTheirMacroLines()
+        {
+            DatabaseTests.Sql("drop table if exists [SO-88]; create table [SO-88] (sn_num, MAC, WIDEVINE, HDCP22, ESN, CI_AP, CI_ECP, MODEL_NAME); "
+                + "insert into [SO-88] values ('SN8', 'mac.bin', 'wv.bin', 'hdcp.bin', 'esn.bin', 'ci.bin', 'ecp.bin', 'ModelName_43UN.bin')");
+            Form tool = Tool(Webos);
+            Ui.Set(tool, "SOTable", "SO-88");
+            Ui.Set(tool, "Serial_Number", "SN8");
+            Assert.Empty(Ui.Dialogs(() => Ui.Call(tool, "Query_Click")));
+            for (int i = 1; i <= 6; i++)
+            {
+                Ui.Set(tool, "Tool_option" + i, (501 + i).ToString());
+            }
+            Ui.Set(tool, "Area_Option", "425");
+            Ui.Set(tool, "Model_Name", "43UN");
+            Ui.Set(tool, "MediumRedGain", "192");
+            Ui.Call(tool, "cleanbutton_Click");
+            Assert.Empty(Ui.Dialogs(() =>
+            {
+                Ui.Call(tool, "Optionttlsend_Click");
+                Ui.Call(tool, "INFO_Click");
+                Ui.Call(tool, "WhiteBalancttl_Click");
+            }));
+            string macro = Ui.Text(tool, "ttlReceive");
+            foreach (string line in new[] { "sendln\"AB 00 00 00 01 f6\"", "wait 'b 01 OK01f6x'", "sendln\"AP 00 00 00 01 fb\"", "sendln\"AH 00 01 a9\"",
+                "wait 'h 01 OK01a9x'", "sendln 'production_test\\SN8\\MODEL_NAME\\ModelName_43UN.bin' 1", "wait '43UN'", "sendln 'ja 00 c0'", "sendln 'wb 00 ff'" })
+            {
+                Assert.Contains(line, macro);
+            }
+            Ui.Call(tool, "cleanbutton_Click");
+            Assert.Equal("", Ui.Text(tool, "ttlReceive"));
+            Ui.Set(tool, "Area_Option", "");
+            Assert.Equal(new[] { "请输入区域码", "请输入参数" }, Ui.Dialogs(() => Ui.Call(tool, "INFO_Click")));
+        }
+
+        [Fact]
+        public void TheKeyFolderIsThereAgainWhenTheWindowIsReopened()
+        {
+            Form tool = Tool(Webos);
+            Ui.Set(tool, "KEYPATH", "/tmp/keys/SO-88");
+            tool.Close();
+            Assert.Equal("/tmp/keys/SO-88", Ui.Text(Tool(Webos), "KEYPATH"));
         }
     }
 }

@@ -2388,8 +2388,8 @@ namespace WebosSerialTool
             }
         }
         /// <summary>
-        /// Returns the text after the last backslash. A null or empty path, which is what a
-        /// cancelled dialog leaves, returns the prompt text instead. A path with no backslash, or
+        /// Returns the text after the last backslash or slash. A null or empty path, which is what
+        /// a cancelled dialog leaves, returns the prompt text instead. A path with neither, or
         /// with one only at position 0, returns an empty string.
         /// </summary>
         private string GetFileNameFromPath(string p_Path)//获取KEY的文件名
@@ -2401,7 +2401,7 @@ namespace WebosSerialTool
             else
             {
                 string fileName = "";
-                int last = p_Path.LastIndexOf("\\");
+                int last = p_Path.LastIndexOfAny(new[] { '\\', '/' });
                 if (last > 0)
                 {
                     fileName = p_Path.Substring(last + 1, p_Path.Length - last - 1);

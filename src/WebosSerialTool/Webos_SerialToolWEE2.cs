@@ -2157,9 +2157,9 @@ namespace WebosSerialTool
 		//截取地址中的文件名
 		private string GetFileNameFromPath(string p_Path)
 		{
-			// Returns the text after the last backslash. A null path, which is what a cancelled
-			// dialog leaves, returns the message text instead, and callers put it straight into
-			// their labels. A path with no backslash after index 0 gives an empty string.
+			// Returns the text after the last backslash or slash. A null path, which is what a
+			// cancelled dialog leaves, returns the message text instead, and callers put it straight
+			// into their labels. A path with neither after index 0 gives an empty string.
 			if (String.IsNullOrEmpty(p_Path))
 			{
 				return "未正确选择路径";
@@ -2167,7 +2167,7 @@ namespace WebosSerialTool
 			else
 			{
 				string strFileName="" ;
-				int index = p_Path.LastIndexOf("\\");
+				int index = p_Path.LastIndexOfAny(new[] { '\\', '/' });
 				if(index>0)
 				{
 					strFileName= p_Path.Substring(index+1, p_Path.Length-index-1);

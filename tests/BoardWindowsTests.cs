@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using WebosSerialTool;
 using Xunit;
@@ -25,6 +27,11 @@ namespace SuperSerialTools.Tests
             Assert.Equal("33", board.Area_Option.Text);
             board.Area_Option.Text = "3a";
             Assert.Empty(Board.Frames(() => Assert.Equal(new[] { "区域码需要为数字" }, Ui.Dialogs(() => Ui.Call(board, "Area_OptionSend_Click")))));
+            board.Area_Option.Text = "40000";
+            Assert.Empty(Board.Frames(() => Assert.Equal(new[] { "区域码不能大于32767" }, Ui.Dialogs(() => Ui.Call(board, "Area_OptionSend_Click")))));
+            // No reply, or one too short to hold "OK", reads as a failure.
+            Assert.Equal("获取失败", Ui.Call(board, "Read_Command_String", ""));
+            Assert.Equal("获取失败", Ui.Call(board, "Read_Command_String", "h 01"));
         }
 
         [Fact]
@@ -36,6 +43,10 @@ namespace SuperSerialTools.Tests
             string bin = Path.Combine(Application.StartupPath, "ModelName_65OLEDC1.bin");
 
             Boardsetting board = Open("主板设置ToolStripMenuItem_Click", () => Boardsetting.Form);
+            // A name typed before any file is chosen in this run of the program is not sent.
+            typeof(Boardsetting).GetField("Model_NamefileCommand", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            board.Model_Name.Text = "65OLEDC1";
+            Assert.Empty(Board.Frames(() => Assert.Equal(new[] { "无内容" }, Ui.Dialogs(() => Ui.Call(board, "Moden_Send_Click")))));
             Board.ChooseFile(bin, () => Ui.Call(board, "Model_Namefile_Click"));
             Assert.Equal("ModelName_65OLEDC1", board.Model_Name.Text);
             Assert.Equal(new[] { "A0 8C 73 62 36 35 4F 4C 45 44 43 31 0D", "A1 94 73 62 0D" },
@@ -59,8 +70,7 @@ namespace SuperSerialTools.Tests
                 boxes[i].Text = (200 + i).ToString();
             }
             string[] gains = Enumerable.Range(0, 9).Select(i => "j" + (char)('a' + i) + " 00 " + (200 + i).ToString("x")).ToArray();
-            Assert.Equal(new[] { "wb 00 00" }.Concat(gains).Concat(new[] { "wb 00 ff" }).Select(Board.Hex),
-                Board.Frames(() => Ui.Call(wb, "WhiteBalanceSend_Click")));
+            Assert.Equal(gains.Concat(new[] { "wb 00 ff" }).Select(Board.Hex), Board.Frames(() => Ui.Call(wb, "WhiteBalanceSend_Click")));
             Assert.Equal("开始白平衡", Ui.Text(wb, "startWhiteBalance"));
             Assert.Equal(gains.Skip(6).Concat(gains.Take(6)).Concat(new[] { "wb 00 ff" }).Select(Board.Hex), Board.Frames(() =>
             {
@@ -69,6 +79,12 @@ namespace SuperSerialTools.Tests
                 Ui.Call(wb, "Warm_Click");
                 Ui.Call(wb, "FinishWhiteBalance_Click");
             }));
+            // With the mode off the start frame goes first; an empty box is skipped with a message.
+            boxes[0].Text = "";
+            List<string> shown = null;
+            Assert.Equal(new[] { "wb 00 00" }.Concat(gains.Skip(1)).Concat(new[] { "wb 00 ff" }).Select(Board.Hex),
+                Board.Frames(() => shown = Ui.Dialogs(() => Ui.Call(wb, "WhiteBalanceSend_Click"))));
+            Assert.Equal(new[] { "请输入数字" }, shown);
         }
 
         [Fact]
@@ -77,7 +93,19 @@ namespace SuperSerialTools.Tests
             string irini = Path.Combine(Path.GetTempPath(), "board-test.irini");
             File.WriteAllText(irini, "[IR_SETTING]\nCodeFormat=NEC\nHEADER_CODE=0x20DF\n[IR_CODE]\nPOWER=0x0C,12,104\n");
             Open("webosSerialToolToolStripMenuItem_Click", () => Webos_SerialTool.Form);
+            IR_Romote_Controller.Form?.Close();
             IR_Romote_Controller ir = Open("红外遥控ToolStripMenuItem_Click", () => IR_Romote_Controller.Form);
+            // Before a file or a header: the code goes out with an empty header, and 保存 writes IR_Romote.irini.
+            Ui.Set(ir, "Send_Ir_Code", "0x08");
+            Board.Open();
+            Ui.Call(ir, "Send_Ir_Click");
+            Assert.Equal("发送命令：AA A7 05 00   08 FF", Ui.Get<ToolStripStatusLabel>(ir, "Command").Text);
+            // The stand-in takes these six bytes as a frame once 0.2 s pass without more.
+            System.Threading.Thread.Sleep(300);
+            string saved = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "IR_Romote.irini");
+            File.Delete(saved);
+            Assert.Equal(new[] { saved }, Ui.Dialogs(() => Ui.Call(ir, "保存ToolStripMenuItem_Click")));
+            Assert.StartsWith("0x14,", INIFILE.Profile.LoadProfilefile(saved, "IR_CODE", "POWER"));
             Board.ChooseFile(irini, () => Ui.Call(ir, "Inifile_Click"));
             Assert.Equal("NEC", Ui.Text(ir, "CodeFormat"));
             Assert.Equal("0x20DF", Ui.Text(ir, "Header_Code"));

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Data.SqlClient;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -27,6 +29,49 @@ namespace SuperSerialTools.Tests
                 }
                 return cmd.ExecuteScalar();
             }
+        }
+
+        static readonly string Log = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/run/sqlserver.log");
+
+        /// <summary>
+        /// Runs the job on an empty pool, then opens a connection to the same database; returns how
+        /// many logins the stand-in took meanwhile. A connection the job closed went back to the
+        /// pool and serves that open; one it left open makes the open log in anew.
+        /// </summary>
+        static int Logins(Action job)
+        {
+            SqlConnection.ClearAllPools();
+            long start = new FileInfo(Log).Length;
+            job();
+            using (SqlConnection con = new SqlConnection(Ui.Main.Get_ConString("areaoption")))
+            {
+                con.Open();
+            }
+            using (FileStream f = new FileStream(Log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+            {
+                f.Seek(start, SeekOrigin.Begin);
+                return new StreamReader(f).ReadToEnd().Split('\n').Count(l => l.Contains(" login,"));
+            }
+        }
+
+        /// <summary>Runs the action with the SQL Server stand-in stopped, then starts it again.</summary>
+        static void ServerDown(Action action)
+        {
+            Bash("pkill -f 'python3 [s]erver.py'; while pgrep -f 'python3 [s]erver.py' >/dev/null; do sleep 0.1; done");
+            try
+            {
+                action();
+            }
+            finally
+            {
+                Bash("../../../../stubs/sqlserver/start >/dev/null");
+                SqlConnection.ClearAllPools();
+            }
+        }
+
+        static void Bash(string command)
+        {
+            Process.Start(new ProcessStartInfo("bash", "-c \"" + command + "\"") { UseShellExecute = false, WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory }).WaitForExit();
         }
 
         static Form Open(string item)
@@ -56,6 +101,8 @@ namespace SuperSerialTools.Tests
                 Assert.Equal(new[] { "SN-B", "SN-A" }, Column(list, 1));
             }
             Assert.Equal("55UK", list.Items[0].SubItems[5].Text);
+            Assert.True(Ui.Get<SqlDataReader>(q, "dtReader").IsClosed);
+            Assert.Equal(ConnectionState.Closed, Ui.Get<SqlConnection>(q, "con").State);
 
             System.Drawing.Rectangle cell = list.Items[1].SubItems[5].Bounds;
             Assert.Empty(Ui.Dialogs(() => Ui.Call(q, "MouseLeftDouble", list, new MouseEventArgs(MouseButtons.Left, 2, cell.X + 5, cell.Y + 5, 0))));
@@ -90,6 +137,8 @@ namespace SuperSerialTools.Tests
             Assert.Empty(search("1.WEE 1.0", "0x2"));
             Assert.Equal(new[] { "0x1A", "0x2B" }, search("1.WEE 1.0", "*"));
             Assert.Equal(new[] { "0x9F" }, search("2.WEE 2.0", "法国"));
+            Assert.True(Ui.Get<SqlDataReader>(q, "dtReader").IsClosed);
+            Assert.Equal(ConnectionState.Closed, Ui.Get<SqlConnection>(q, "con").State);
 
             Ui.Set(q, "国家区域名称", "");
             Assert.Equal(new[] { "请输入国家/地区" }, Ui.Dialogs(() => Ui.Call(q, "button1_Click")));
@@ -104,13 +153,18 @@ namespace SuperSerialTools.Tests
         {
             string name = Path.GetFileName(Application.ExecutablePath);
             Version v = typeof(OrderQuerytool).Assembly.GetName().Version;
-            foreach (int step in new[] { 0, 1 })
+            Sql("delete from softwareVersion where name = @p0", name);
+            Assert.Empty(Ui.Dialogs(() => Ui.Call(Ui.Main, "检查更新ToolStripMenuItem_Click")));
+            Assert.Empty(Application.OpenForms.OfType<upload>());
+            // An older version whose later parts have more digits, then the same, then a newer one.
+            foreach (Version stored in new[] { new Version(v.Major - 1, 99, 99, 99), v, new Version(v.Major, v.Minor, v.Build, v.Revision + 1) })
             {
                 Sql("delete from softwareVersion where name = @p0; insert into softwareVersion values (@p0, @p1, @p2, @p3, @p4)",
-                    name, v.Major, v.Minor, v.Build, v.Revision + step);
+                    name, stored.Major, stored.Minor, stored.Build, stored.Revision);
                 Assert.Empty(Ui.Dialogs(() => Ui.Call(Ui.Main, "检查更新ToolStripMenuItem_Click")));
-                Assert.Equal(step, Application.OpenForms.OfType<upload>().Count());
+                Assert.Equal(stored > v ? 1 : 0, Application.OpenForms.OfType<upload>().Count());
             }
+            Assert.Equal(ConnectionState.Closed, Ui.Get<SqlConnection>(OrderQuerytool.Form, "con").State);
             Application.OpenForms.OfType<upload>().Single().Close();
             OrderQuerytool.Form.Close();
         }
@@ -125,6 +179,7 @@ namespace SuperSerialTools.Tests
             Ui.Set(w, "国家OR地区", " France ");
             Assert.Empty(Ui.Dialogs(() => Ui.Call(w, "GET_areaoption_Click")));
             Assert.Equal("0x1A", Ui.Text(w, "Area_Option"));
+            Assert.Equal(1, Logins(() => Ui.Call(w, "GET_areaoption_Click")));
             Ui.Set(w, "国家OR地区", "");
             Assert.Equal(new[] { "请输入国家/地区" }, Ui.Dialogs(() => Ui.Call(w, "GET_areaoption_Click")));
             Assert.Equal("", Ui.Text(w, "Area_Option"));
@@ -145,6 +200,16 @@ namespace SuperSerialTools.Tests
             Ui.Set(w, "Tool_option1", "2222");
             Assert.StartsWith("数据已存在！", Ui.Dialogs(() => Ui.Call(w, "btnSaveTool_option_Click")).Single());
             Assert.Equal("0 2222 LG 1", Sql("select ID || ' ' || Tool_option1 || ' ' || BrandName || ' ' || count(*) from Tool_option"));
+            // The lookup's connection, then the save's, and the update's beside it.
+            Assert.Equal(2, Logins(() => Ui.Dialogs(() => Ui.Call(w, "btnSaveTool_option_Click"))));
+            // With the server down: the web check's two warnings, then 网络不通 for the save itself,
+            // whose connection fails at its first query when it comes from the pool, else at Open.
+            ServerDown(() =>
+            {
+                Assert.Equal(3, Ui.Dialogs(() => Ui.Call(w, "btnSaveTool_option_Click")).Count);
+                SqlConnection.ClearAllPools();
+                Assert.Equal(3, Ui.Dialogs(() => Ui.Call(w, "btnSaveTool_option_Click")).Count);
+            });
             w.Close();
         }
 
@@ -162,6 +227,13 @@ namespace SuperSerialTools.Tests
             Assert.Equal("mac.bin SN9 wv.bin model.bin", string.Join(" ", new[] { "MAC_KEY", "label_SN", "widevinekey", "ModelNamebin" }.Select(f => Ui.Text(w, f))));
             Ui.Set(w, "SOTable", "SO-none");
             Assert.StartsWith("查询错误！", Ui.Dialogs(() => Ui.Call(w, "Query_Click")).Single());
+            Assert.Equal(1, Logins(() => Ui.Dialogs(() =>
+            {
+                Ui.Set(w, "SOTable", "SO-77");
+                Ui.Call(w, "Query_Click");
+                Ui.Set(w, "SOTable", "SO-none");
+                Ui.Call(w, "Query_Click");
+            })));
             Ui.Set(w, "Serial_Number", "");
             Assert.Equal(new[] { "请输入SN序列号" }, Ui.Dialogs(() => Ui.Call(w, "Query_Click")));
             w.Close();

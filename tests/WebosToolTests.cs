@@ -81,6 +81,9 @@ namespace SuperSerialTools.Tests
             Form tool = Tool(menu);
             Ui.Set(tool, "Tool_option2", "12x");
             Assert.Empty(Board.Frames(() => Assert.Single(Ui.Dialogs(() => Ui.Call(tool, "Send_All_Command_Click")))));
+            // A valid edit in another box after it does not let the bad one through.
+            Ui.Set(tool, "Tool_option3", "12");
+            Assert.Empty(Board.Frames(() => Assert.Single(Ui.Dialogs(() => Ui.Call(tool, "Send_All_Command_Click")))));
             Ui.Set(tool, "Tool_option2", "12");
         }
 
@@ -185,7 +188,12 @@ namespace SuperSerialTools.Tests
             string[] gains = Enumerable.Range(0, 9).Select(i => "j" + (char)('a' + i) + " 00 " + (120 + i).ToString("x")).ToArray();
             // WEE2 sends one frame per colour temperature: Cool, Medium, Warm gains, then the offsets (64 = 40).
             string[] all = menu == Webos ? gains : new[] { "JJ 00 7e 7f 80", "JK 00 78 79 7a", "JL 00 7b 7c 7d" }.Select(f => f + " 40 40 40").ToArray();
-            Assert.Equal(all.Concat(new[] { "wb 00 ff" }).Select(Board.Hex), Board.Frames(() => Ui.Call(tool, "WhiteBalanceSend_Click")));
+            // With the mode ended first, the start frame goes before the gains.
+            Assert.Equal(new[] { "wb 00 ff", "wb 00 00" }.Concat(all).Concat(new[] { "wb 00 ff" }).Select(Board.Hex), Board.Frames(() =>
+            {
+                Ui.Call(tool, "FinishWhiteBalance_Click");
+                Ui.Call(tool, "WhiteBalanceSend_Click");
+            }));
             Assert.Equal(gains.Skip(3).Concat(gains.Take(3)).Select(Board.Hex), Board.Frames(() =>
             {
                 Ui.Call(tool, "Warm_Click");
@@ -245,7 +253,7 @@ namespace SuperSerialTools.Tests
             Ui.Call(tool, "Tool_option_calculate");
             Assert.Equal("18a 40 10508f00 " + OPT_Data.Tool_option_data[0, 6], string.Join(" ", new[] { "Value16_1", "Value16_4", "Value16_6", "dis_Tool_CRC" }.Select(b => Ui.Text(tool, b))));
             Ui.Call(tool, "Clean_Click");
-            Assert.All(new[] { "Tool_option1", "Tool_option6", "Tool_CRC", "Value16_1", "dis_Tool_CRC" }, b => Assert.Equal("", Ui.Text(tool, b)));
+            Assert.All(new[] { "Tool_option1", "Tool_option4", "Tool_option6", "Tool_CRC", "Value16_1", "dis_Tool_CRC" }, b => Assert.Equal("", Ui.Text(tool, b)));
         }
 
         [Fact]
@@ -281,6 +289,26 @@ namespace SuperSerialTools.Tests
             Assert.Equal("", Ui.Text(tool, "ttlReceive"));
             Ui.Set(tool, "Area_Option", "");
             Assert.Equal(new[] { "请输入区域码", "请输入参数" }, Ui.Dialogs(() => Ui.Call(tool, "INFO_Click")));
+        }
+
+        [Fact]
+        public void Wee2KeepsATypedOptionFourThatNoKeyTypeHas()
+        {
+            Form tool = Tool(Wee2);
+            Ui.Get<ComboBox>(tool, "KEY_Box").SelectedItem = "Joystick";
+            Ui.Set(tool, "Tool_option4", "100");
+            Assert.Equal("100", Ui.Text(tool, "Tool_option4"));
+        }
+
+        [Fact]
+        public void Wee2InfoTtlPadsAnAreaCodeBelow256()
+        {
+            Form tool = Tool(Wee2);
+            Ui.Call(tool, "cleanbutton_Click");
+            Ui.Set(tool, "Area_Option", "18");
+            Assert.Empty(Ui.Dialogs(() => Ui.Call(tool, "INFO_Click")));
+            Assert.Contains("sendln\"AH 00 00 12\"", Ui.Text(tool, "ttlReceive"));
+            Assert.Contains("wait 'h 01 OK0012x'", Ui.Text(tool, "ttlReceive"));
         }
 
         [Fact]

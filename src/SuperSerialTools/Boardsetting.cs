@@ -78,8 +78,9 @@ namespace SuperSerialTools
         private string Read_Command_String(string str)
         {
             Console.WriteLine("str.Length =" + str.Length);
-            // The reply must carry "OK" at index 5; a reply shorter than 7 characters throws here.
-            if (str.Substring(5, 2).ToString() == "OK")
+            // The reply must carry "OK" at index 5; no reply, or one shorter than 7 characters,
+            // reads as a failure.
+            if (str.Length >= 7 && str.Substring(5, 2).ToString() == "OK")
             {
                 // Replies longer than 12 characters carry 8 hex digits from index 7, shorter ones
                 // 4; the value comes back as decimal text, e.g. "0012" gives "18". An 8-digit
@@ -300,10 +301,16 @@ namespace SuperSerialTools
             }
             string litststr = "";
             string writestr = "41 48 20 30 30 20 Command 0D";
-            // ToInt16 caps the code at 32767, whose hex "7fff" still fits four digits; larger
-            // input throws OverflowException. Hex digits come out lowercase, so a to f are sent as
-            // the ASCII codes of lowercase letters.
-            string str1 = System.Convert.ToString(System.Convert.ToInt16(Area_Option.Text), 16);
+            // The code is capped at 32767, whose hex "7fff" still fits four digits; larger input
+            // is refused. Hex digits come out lowercase, so a to f are sent as the ASCII codes of
+            // lowercase letters.
+            short code;
+            if (!short.TryParse(Area_Option.Text, out code))
+            {
+                MessageBox.Show("区域码不能大于32767", "请输入正确区域码", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            string str1 = System.Convert.ToString(code, 16);
             if (str1.Length <4)
             {
                 str1 = str1.PadLeft(4, '0');
@@ -342,7 +349,8 @@ namespace SuperSerialTools
         /// </summary>     
         private void Moden_Send_Click(object sender, EventArgs e)
         {
-            if (Model_Name.Text == string.Empty)
+            // A typed name is not sent, so a file must have been chosen.
+            if (Model_Name.Text == string.Empty || Model_NamefileCommand == null)
             {
                 MessageBox.Show("无内容", "请选择路径", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;

@@ -30,8 +30,8 @@ namespace SuperSerialTools
         public IR_Romote_Controller Form23 = null;
         string IrininFileDialog = null;
         
-        string IrHEADER_CODE1 = null;
-        string IrHEADER_CODE2 = null;
+        string IrHEADER_CODE1 = string.Empty;
+        string IrHEADER_CODE2 = string.Empty;
         string HEADER_CODE=null;
         string openFileDialog = null;
         private void Inifile_Click(object sender, EventArgs e)
@@ -104,8 +104,8 @@ namespace SuperSerialTools
             strSend = strSend.Replace("Format", code.Trim());
             //替换HEADER_CODE1部分
             code = INIFILE.Profile.LoadProfilefile(openFileDialog, "IR_SETTING", "HEADER_CODE1");
-            // This needs HEADER_CODE_Click to have run at least once, because both header fields
-            // start out null.
+            // Until HEADER_CODE_Click has run, both header fields are empty, as for an empty
+            // header.
             strSend = strSend.Replace("HEADER_CODE1", IrHEADER_CODE1.Trim());
             //替换HEADER_CODE2部分
             code = INIFILE.Profile.LoadProfilefile(openFileDialog, "IR_SETTING", "HEADER_CODE2");
@@ -463,16 +463,17 @@ namespace SuperSerialTools
 
         private void 保存ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // With no file chosen, every value is written with the application base directory as
-            // the path instead of a settings file.
+            // With no file chosen, every value is written to IR_Romote.irini in the application
+            // base directory, and its path is shown.
             if(label3.Text == "配置文件：")
             {
-                INIFILE.Profile.SaveProfilefile(AppDomain.CurrentDomain.BaseDirectory, "IR_SETTING", "CodeFormat", this.CodeFormat.Text);
-                INIFILE.Profile.SaveProfilefile(AppDomain.CurrentDomain.BaseDirectory, "IR_SETTING", "HEADER_CODE", this.Header_Code.Text);
-                MessageBox.Show(AppDomain.CurrentDomain.BaseDirectory);
+                string file = AppDomain.CurrentDomain.BaseDirectory + "IR_Romote.irini";
+                INIFILE.Profile.SaveProfilefile(file, "IR_SETTING", "CodeFormat", this.CodeFormat.Text);
+                INIFILE.Profile.SaveProfilefile(file, "IR_SETTING", "HEADER_CODE", this.Header_Code.Text);
+                MessageBox.Show(file);
                 // POWER is saved as its code followed by the button location, in the same
                 // "code,X,Y" layout that IR_Romoter splits on commas.
-                INIFILE.Profile.SaveProfilefile(AppDomain.CurrentDomain.BaseDirectory,"IR_CODE","POWER", "0x14," + POWER.Location.X.ToString() + "," + POWER.Location.Y.ToString());
+                INIFILE.Profile.SaveProfilefile(file,"IR_CODE","POWER", "0x14," + POWER.Location.X.ToString() + "," + POWER.Location.Y.ToString());
 
             }
             else

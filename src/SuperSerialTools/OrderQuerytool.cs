@@ -121,6 +121,8 @@ namespace SuperSerialTools
                 listViewOrder_managementInfo.Items.Add(item);
                 int i_now = this.listViewOrder_managementInfo.Items.IndexOf(item);
             }
+            dtReader.Close();
+            con.Close();
         }
         private void MouseLeftDouble(object sender, MouseEventArgs e)
         {
@@ -271,6 +273,8 @@ namespace SuperSerialTools
                 listViewAllAreaOptionInfo.Items.Add(item);
                 int i_now = this.listViewAllAreaOptionInfo.Items.IndexOf(item);
             }
+            dtReader.Close();
+            con.Close();
 
         }
 
@@ -336,20 +340,28 @@ namespace SuperSerialTools
             dtReader = adapter.SelectCommand.ExecuteReader();
             while (dtReader.Read())
             {
-                // The four parts are joined with no separator, so Major 1, Minor 2, Build 3,
-                // revision 4 gives "1234". If several rows match the name, the last one read wins.
-                version1 = dtReader["Major"].ToString() + dtReader["Minor"].ToString() + dtReader["Build"].ToString() + dtReader["revision"].ToString();
+                // Each of the four parts is padded to five digits, so Major 1, Minor 2, Build 10,
+                // revision 4 gives "00001000020001000004" and a part of more digits cannot
+                // outweigh an earlier part. If several rows match the name, the last one read wins.
+                version1 = dtReader["Major"].ToString().PadLeft(5, '0') + dtReader["Minor"].ToString().PadLeft(5, '0') + dtReader["Build"].ToString().PadLeft(5, '0') + dtReader["revision"].ToString().PadLeft(5, '0');
             }
-            long version2 = Int64.Parse(version1);
+            dtReader.Close();
+            con.Close();
+            // No row for this program: there is no newer version to offer.
+            if (version1 == null)
+            {
+                return;
+            }
+            decimal version2 = decimal.Parse(version1);
 
             string version = softwareVersion.Replace('.', ' ');
             string[] Array = version.Split(' ');
             version = "";
             for (int i = 0; i < Array.Length; i++)
             {
-                version = version.Insert(version.Length, Array[i]);
+                version = version.Insert(version.Length, Array[i].PadLeft(5, '0'));
             }
-            long version3 = Int64.Parse(version);
+            decimal version3 = decimal.Parse(version);
 
             // The update form opens only when the stored number is strictly greater. An equal or
             // smaller number does nothing.

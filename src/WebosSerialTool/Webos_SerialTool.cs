@@ -580,8 +580,8 @@ namespace WebosSerialTool
 
             // KEY_Box is a drop-down list, so setting its Text selects an item and fires
             // Key_SelectedIndexChanged, which writes the matching code back into this box. For 64
-            // to 67 that write repeats the same text and raises nothing. Any other number selects
-            // Sevenkey, and if that changes the selection, the typed value is replaced with 67.
+            // to 67 that write repeats the same text and raises nothing. Any other number, or an
+            // empty box, selects Sevenkey without that write, so the typed value stays.
             switch (Tool_option4.Text)
             {
                 case "65":
@@ -597,7 +597,9 @@ namespace WebosSerialTool
                     KEY_Box.Text = "Ninekey";
                     break;
                 default:
+                    KEY_Box.SelectedIndexChanged -= Key_SelectedIndexChanged;
                     KEY_Box.Text = "Sevenkey";
+                    KEY_Box.SelectedIndexChanged += Key_SelectedIndexChanged;
                     break;
             }
         }
@@ -871,9 +873,9 @@ namespace WebosSerialTool
                     string Tool_Str = str.Substring(7, 8);
                     if (reg1.IsMatch(Tool_Str))
                     {
-                        // Convert.ToInt32 with base 16 reads eight digits as a two's-complement
-                        // value, so digits from 80000000 up come back as negative numbers.
-                        return Convert.ToInt32(Tool_Str, 16).ToString();
+                        // Convert.ToInt64 reads the eight digits as an unsigned 32-bit value, so
+                        // digits from 80000000 up stay positive.
+                        return Convert.ToInt64(Tool_Str, 16).ToString();
                     }
                 }
                 else
@@ -1214,11 +1216,9 @@ namespace WebosSerialTool
 
             }
             OutputStr = OutputStr.Replace("command", data.Trim());
-            // The length is 132 plus the character count of the untrimmed text, while the payload
-            // comes from the trimmed text. Spaces around the name therefore raise the length
-            // without adding bytes. For "AB12" the length is 136 = 88 hex, and the frame is A0 88
-            // 73 62 41 42 31 32 0D.
-            OutputStr = OutputStr.Replace("Length", Convert.ToString(Convert.ToInt64((132 + Command_Data.Length)), 16));//计算数据长度
+            // The length is 132 plus the byte count of the trimmed text that is sent. For "AB12"
+            // the length is 136 = 88 hex, and the frame is A0 88 73 62 41 42 31 32 0D.
+            OutputStr = OutputStr.Replace("Length", Convert.ToString(Convert.ToInt64((132 + byStr.Length)), 16));//计算数据长度
             SuperSerialTools.SerialTools.frm1.Send_Command(OutputStr);
 
         }
@@ -1248,8 +1248,8 @@ namespace WebosSerialTool
 
             }
             OutputStr = OutputStr.Replace("command", data.Trim());
-            // Same length rule as the model name: 132 plus the untrimmed character count, in hex.
-            OutputStr = OutputStr.Replace("Length", Convert.ToString(Convert.ToInt64((132 + Command_Data.Length)), 16));//计算数据长度
+            // Same length rule as the model name: 132 plus the byte count sent, in hex.
+            OutputStr = OutputStr.Replace("Length", Convert.ToString(Convert.ToInt64((132 + byStr.Length)), 16));//计算数据长度
             SuperSerialTools.SerialTools.frm1.Send_Command(OutputStr);
         }
 
@@ -1273,7 +1273,8 @@ namespace WebosSerialTool
             {
                 return;
             }
-            if (IsMatchText)
+            // IsMatchText only tells of the box changed last, so all six texts are checked too.
+            if (IsMatchText || !System.Text.RegularExpressions.Regex.IsMatch(Tool_option1.Text + Tool_option2.Text + Tool_option3.Text + Tool_option4.Text + Tool_option5.Text + Tool_option6.Text, @"^[0-9]*$"))
             {
                 MessageBox.Show("Error：输入参数不正确！", "错误提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -1643,9 +1644,8 @@ namespace WebosSerialTool
             {
                 return;
             }
-            // The start frame is sent again before the gains only when the mode is already on.
-            // When the mode is off, the gains go out without it.
-            if (WhiteBalancState)
+            // When the mode is off, the start frame is sent before the gains.
+            if (!WhiteBalancState)
             {
                 SuperSerialTools.SerialTools.frm1.Send_Command("77 62 20 30 30 20 30 30 0D");
             }
@@ -2116,6 +2116,8 @@ namespace WebosSerialTool
                     {
                         Area_Option.Text = dr["Area_Option"].ToString();
                     };
+                    dr.Close();
+                    con.Close();
                 }
         }
 
@@ -2161,6 +2163,8 @@ namespace WebosSerialTool
                 {
                     data_TableName = dr["Serial_Number"].ToString();
                 };
+                dr.Close();
+                con.Close();
             }
         }
         /// <summary>
@@ -2179,13 +2183,31 @@ namespace WebosSerialTool
             // This local hides the field of the same name.
             string selectCommandText = "select * from "+T ;
             SqlConnection sqlCon = Sql_Database.Database.CreateConnection(SuperSerialTools.SerialTools.frm1.Get_ConString(Databasename));
-            sqlCon.Open();
+            try
+            {
+                sqlCon.Open();
+            }
+            catch (Exception m)
+            {
+                MessageBox.Show("网络不通！" + m.Message, "Error");
+                return;
+            }
             SqlDataAdapter Oda_data = new SqlDataAdapter(selectCommandText, sqlCon);
             SqlCommandBuilder scbInventory = new SqlCommandBuilder(Oda_data);
             DataSet data = new DataSet();
             // The whole table is loaded so that its row count can serve as the new ID and so that
-            // SqlCommandBuilder has a schema for the insert.
-            Oda_data.Fill(data,T);
+            // SqlCommandBuilder has a schema for the insert. A pooled connection to a server that
+            // has since gone away opens without error and fails here instead.
+            try
+            {
+                Oda_data.Fill(data,T);
+            }
+            catch (Exception m)
+            {
+                sqlCon.Close();
+                MessageBox.Show("网络不通！" + m.Message, "Error");
+                return;
+            }
             DataRow row = data.Tables[T].NewRow();//加载新行
             row["SO_NUM"] = SOTable.Text;
             row["Resolution"] = Vby1LVDS.Text;
@@ -2291,6 +2313,7 @@ namespace WebosSerialTool
             }
             catch(Exception m)
             {
+                sqlCon.Close();
                 MessageBox.Show(m.Message);
             }
         }
@@ -2706,14 +2729,13 @@ namespace WebosSerialTool
         /// <summary>
         /// Turns a space-separated hex frame back into text, one character per token; the tokens 30
         /// 31, for example, give "01". Commas, full-width commas and a 0x prefix are accepted in
-        /// the input. Whenever Area_Option is empty it returns an empty string, whatever command is
-        /// passed in. Optionttlsend_Click and INFO_Click then write empty sendln lines and show
-        /// this message once per call.
+        /// the input. A null or empty command, as GetArea_Option gives for an empty area code,
+        /// shows a message and returns an empty string.
         /// </summary>
         public string hextostring(string command)
         {
             // PANEL（48）-》区域码0-425 00 01 AE (4bit)
-            if (Area_Option.Text == string.Empty)
+            if (string.IsNullOrEmpty(command))
             {
                 MessageBox.Show("请输入参数", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return string.Empty;
@@ -2882,6 +2904,7 @@ namespace WebosSerialTool
                 }
                 catch (Exception m)
                 {
+                    con.Close();
                     MessageBox.Show("查询错误！" + m.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
@@ -2897,6 +2920,8 @@ namespace WebosSerialTool
                     CI_ECP_APkey.Text = dr["CI_ECP"].ToString();
                     ModelNamebin.Text = dr["MODEL_NAME"].ToString();
                 };
+                dr.Close();
+                con.Close();
             }
         }
 

@@ -503,7 +503,7 @@ namespace WebosSerialTool
             // Setting KEY_Box.Text on this drop-down list selects the matching item. When that
             // changes the selection, Key_SelectedIndexChanged writes the table value for that key
             // type back into Tool_option4, which runs this handler again. Values not listed here
-            // fall to Sevenkey.
+            // show Sevenkey without that write, so the typed value stays.
             switch (Tool_option4.Text)
             {
                 case "65":
@@ -522,7 +522,9 @@ namespace WebosSerialTool
                     KEY_Box.Text = "Ninekey";
                     break;
                 default:
+                    KEY_Box.SelectedIndexChanged -= Key_SelectedIndexChanged;
                     KEY_Box.Text = "Sevenkey";
+                    KEY_Box.SelectedIndexChanged += Key_SelectedIndexChanged;
                     break;
             }
 
@@ -802,7 +804,7 @@ namespace WebosSerialTool
 					string stringeight = str.Substring(7,8);
 					if(vNum.IsMatch(stringeight))
 					{
-						return Convert.ToInt32(stringeight,16).ToString();
+						return Convert.ToInt64(stringeight,16).ToString();
 					} 
 				}
 				else
@@ -1218,8 +1220,9 @@ namespace WebosSerialTool
             { }
             else
             {
-                // Set by whichever option box changed last.
-                if (IsMatchText)
+                // IsMatchText is set by whichever option box changed last, so all six texts are
+                // checked too.
+                if (IsMatchText || !Regex.IsMatch(Tool_option1.Text + Tool_option2.Text + Tool_option3.Text + Tool_option4.Text + Tool_option5.Text + Tool_option6.Text, "^[0-9]*$"))
                 {
                     MessageBox.Show("Error：输入参数不正确！", "错误提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
@@ -1492,9 +1495,9 @@ namespace WebosSerialTool
 			{}
 			else
 			{
-				// If the mode is already on, the start frame is sent again before the values.
-				// BalanceWEE2 ends the mode afterwards either way.
-				if(WhiteBalancState)
+				// If the mode is off, the start frame is sent before the values. BalanceWEE2 ends
+				// the mode afterwards either way.
+				if(!WhiteBalancState)
 				{
 					SerialTools.frm1.Send_Command("77 62 20 30 30 20 30 30 0D");
 				}
@@ -1856,6 +1859,8 @@ namespace WebosSerialTool
 				{									
 					Area_Option.Text = sqldatareader["Area_Option"].ToString(); 
 				}				
+				sqldatareader.Close();
+				sqlconn.Close();
 			}
 
 		}
@@ -1903,6 +1908,8 @@ namespace WebosSerialTool
 				{									
 					data_TableName = sqldatareader["Serial_Number"].ToString(); 					
 				}				
+				sqldatareader.Close();
+				sqlconn.Close();
 			}
 
 		}
@@ -1924,14 +1931,32 @@ namespace WebosSerialTool
 			string selectCommandText = "select * from "+TableName;
 
 			SqlConnection sqlconn  = Sql_Database.Database.CreateConnection(SerialTools.frm1.Get_ConString(Databasename));//组合格式到相应的数据库格式
-			sqlconn.Open();
+			try
+			{
+				sqlconn.Open();
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show("网络不通！" + ex.Message, "Error");
+				return;
+			}
 
 			SqlDataAdapter sqladapter=new SqlDataAdapter(selectCommandText,sqlconn);
 			SqlCommandBuilder builder=new SqlCommandBuilder(sqladapter);
 			// The whole table is loaded so SqlCommandBuilder can derive the INSERT and NewRow gets
-			// the column schema.
+			// the column schema. A pooled connection to a server that has since gone away opens
+			// without error and fails here instead.
 			DataSet dataset=new DataSet();	
-			sqladapter.Fill(dataset,TableName);	
+			try
+			{
+				sqladapter.Fill(dataset,TableName);	
+			}
+			catch(Exception ex)
+			{
+				sqlconn.Close();
+				MessageBox.Show("网络不通！" + ex.Message, "Error");
+				return;
+			}
 			DataRow dr=dataset.Tables[TableName].NewRow();
 
 			dr["SO_NUM"]=SOTable.Text; 
@@ -2044,6 +2069,7 @@ namespace WebosSerialTool
 			}
 			catch(Exception ex)
 			{
+				sqlconn.Close();
 				MessageBox.Show(ex.Message);
 			}
 
@@ -2297,7 +2323,7 @@ namespace WebosSerialTool
             string temp = "";
             string REG_BURN_AREA_SET_CMD_Commannd = "41 48 20 30 30 20 Data01 Data02 20 Data11 Data12";
             string REG_BURN_AREA_SET_CMD_Code = Convert.ToString(Convert.ToInt16(this.Area_Option.Text), 16);
-            if (REG_BURN_AREA_SET_CMD_Code.Length < 4)
+            while (REG_BURN_AREA_SET_CMD_Code.Length < 4)
             {
                 REG_BURN_AREA_SET_CMD_Code = REG_BURN_AREA_SET_CMD_Code.Insert(0, "0");
             }
@@ -2625,6 +2651,7 @@ namespace WebosSerialTool
 				}
 				catch(Exception ex)
 				{
+					sqlconn.Close();
 					MessageBox.Show("查询错误！" + ex.Message, "Error",MessageBoxButtons.OK,MessageBoxIcon.Stop);
 					return;
 				}
@@ -2641,6 +2668,8 @@ namespace WebosSerialTool
 					CI_ECP_APkey.Text = sqldatareader["CI_ECP"].ToString();
 					ModelNamebin.Text = sqldatareader["MODEL_NAME"].ToString();
 				}
+				sqldatareader.Close();
+				sqlconn.Close();
 			}
 
 		}

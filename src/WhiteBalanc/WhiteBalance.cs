@@ -60,6 +60,11 @@ namespace WhiteBalanc
             //
             InitializeComponent();
             Form = this;
+            // The mode may still be on from before this window was last closed.
+            if (WhiteBalancState)
+            {
+                startWhiteBalance.Text = "结束白平衡";
+            }
         }
 
         /// <summary>
@@ -138,6 +143,13 @@ namespace WhiteBalanc
         private void Send_Balance_Command(String SetID, TextBox Textbox)
         {
             if (!SerialTools_frm1()) { return; }
+            // Empty or non-numeric text skips only this gain, like a closed port.
+            long gain;
+            if (!long.TryParse(Textbox.Text, out gain))
+            {
+                MessageBox.Show("请输入数字", "增益错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             // The box shows red while its value is being sent and turns black only after the send
             // returns.
             Textbox.ForeColor = Color.Red;
@@ -148,7 +160,7 @@ namespace WhiteBalanc
             String send = Textbox.Text;
             // The decimal text becomes lowercase hex, and each hex character is then sent as its
             // ASCII code. For example, "192" gives "c0", then bytes 0x63 0x30, then the command
-            // "6A 61 20 30 30 20 63 30 0D". Non-numeric or empty text throws here.
+            // "6A 61 20 30 30 20 63 30 0D".
             send = Convert.ToString(Convert.ToInt64(send), 16);
             byte[] array = System.Text.ASCIIEncoding.ASCII.GetBytes(send.Trim());
             for (int i = 0; i < array.Length; i++)
@@ -195,9 +207,8 @@ namespace WhiteBalanc
         private void WhiteBalanceSend_Click(object sender, EventArgs e)
         {
             if (!SerialTools_frm1()) { return; }
-            // If calibration mode is on, the start command is sent again before the gains are
-            // written.
-            if (WhiteBalancState)
+            // If calibration mode is off, the start command is sent before the gains are written.
+            if (!WhiteBalancState)
             {
                 SuperSerialTools.SerialTools.frm1.Send_Command("77 62 20 30 30 20 30 30 0D");
             }

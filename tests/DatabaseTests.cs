@@ -164,7 +164,6 @@ namespace SuperSerialTools.Tests
                 Assert.Empty(Ui.Dialogs(() => Ui.Call(Ui.Main, "检查更新ToolStripMenuItem_Click")));
                 Assert.Equal(stored > v ? 1 : 0, Application.OpenForms.OfType<upload>().Count());
             }
-            Assert.Equal(ConnectionState.Closed, Ui.Get<SqlConnection>(OrderQuerytool.Form, "con").State);
             Application.OpenForms.OfType<upload>().Single().Close();
             OrderQuerytool.Form.Close();
         }

@@ -161,7 +161,7 @@ namespace WhiteBalanc
             // The decimal text becomes lowercase hex, and each hex character is then sent as its
             // ASCII code. For example, "192" gives "c0", then bytes 0x63 0x30, then the command
             // "6A 61 20 30 30 20 63 30 0D".
-            send = Convert.ToString(Convert.ToInt64(send), 16);
+            send = Convert.ToString(gain, 16);
             byte[] array = System.Text.ASCIIEncoding.ASCII.GetBytes(send.Trim());
             for (int i = 0; i < array.Length; i++)
             {

@@ -10,6 +10,7 @@ using System.Data.SqlClient;
 using System.IO;
 using System.IO.Ports;
 using Microsoft.Win32;
+using SuperSerialTools;
 
 namespace WebosSerialTool
 {
@@ -1329,110 +1330,110 @@ namespace WebosSerialTool
             // Clearing first resets the hex labels and Tips. The empty texts pass every digit
             // check, so no stale warning survives into the new values.
             Clean_Click(sender, e);
-            Tool_option1.Text = SuperSerialTools.OPT_Data.Tool_option_data[0, 0];
-            Tool_option2.Text = SuperSerialTools.OPT_Data.Tool_option_data[0, 1];
-            Tool_option3.Text = SuperSerialTools.OPT_Data.Tool_option_data[0, 2];
-            Tool_option4.Text = SuperSerialTools.OPT_Data.Tool_option_data[0, 3];
+            Tool_option1.Text = OPT_Data.Tool_option_data[(int)OPT_Data.area.Europe, (int)OPT_Data.Tool_option.option1];
+            Tool_option2.Text = OPT_Data.Tool_option_data[(int)OPT_Data.area.Europe, (int)OPT_Data.Tool_option.option2];
+            Tool_option3.Text = OPT_Data.Tool_option_data[(int)OPT_Data.area.Europe, (int)OPT_Data.Tool_option.option3];
+            Tool_option4.Text = OPT_Data.Tool_option_data[(int)OPT_Data.area.Europe, (int)OPT_Data.Tool_option.option4];
             // Rows 0 to 4 hold the 4K values for option 5 and the CRC, and the region's row plus
             // five holds the FHD/HD values. Options 1 to 4 and 6 always come from the region's own
             // row.
             if (Vby1LVDS.Checked)
             {
-                Tool_option5.Text = SuperSerialTools.OPT_Data.Tool_option_data[0, 4];
-                Tool_CRC.Text = SuperSerialTools.OPT_Data.Tool_option_data[0, 6];
+                Tool_option5.Text = OPT_Data.Tool_option_data[(int)OPT_Data.area.Europe, (int)OPT_Data.Tool_option.option5];
+                Tool_CRC.Text = OPT_Data.Tool_option_data[(int)OPT_Data.area.Europe, (int)OPT_Data.Tool_option.Tool_CRC];
             }
             else
             {
-                Tool_option5.Text = SuperSerialTools.OPT_Data.Tool_option_data[5, 4];
-                Tool_CRC.Text = SuperSerialTools.OPT_Data.Tool_option_data[5, 6];
+                Tool_option5.Text = OPT_Data.Tool_option_data[(int)OPT_Data.area.Europe_LVDS, (int)OPT_Data.Tool_option.option5];
+                Tool_CRC.Text = OPT_Data.Tool_option_data[(int)OPT_Data.area.Europe_LVDS, (int)OPT_Data.Tool_option.Tool_CRC];
             }
-            Tool_option6.Text = SuperSerialTools.OPT_Data.Tool_option_data[0, 5];
+            Tool_option6.Text = OPT_Data.Tool_option_data[(int)OPT_Data.area.Europe, (int)OPT_Data.Tool_option.option6];
             // Remembered so that toggling Vby1LVDS reloads the same region.
-            Intregion_SelectedIndex = 0;
+            Intregion_SelectedIndex = (int)OPT_Data.area.Europe;
         }
 
         private void MID_East_Click(object sender, System.EventArgs e)
         {
             Clean_Click(sender, e); 
-            Tool_option1.Text = SuperSerialTools.OPT_Data.Tool_option_data[1, 0];
-            Tool_option2.Text = SuperSerialTools.OPT_Data.Tool_option_data[1, 1];
-            Tool_option3.Text = SuperSerialTools.OPT_Data.Tool_option_data[1, 2];
-            Tool_option4.Text = SuperSerialTools.OPT_Data.Tool_option_data[1, 3];
+            Tool_option1.Text = OPT_Data.Tool_option_data[(int)OPT_Data.area.MID_East, (int)OPT_Data.Tool_option.option1];
+            Tool_option2.Text = OPT_Data.Tool_option_data[(int)OPT_Data.area.MID_East, (int)OPT_Data.Tool_option.option2];
+            Tool_option3.Text = OPT_Data.Tool_option_data[(int)OPT_Data.area.MID_East, (int)OPT_Data.Tool_option.option3];
+            Tool_option4.Text = OPT_Data.Tool_option_data[(int)OPT_Data.area.MID_East, (int)OPT_Data.Tool_option.option4];
             if (Vby1LVDS.Checked)
             {
-                Tool_option5.Text = SuperSerialTools.OPT_Data.Tool_option_data[1, 4];
-                Tool_CRC.Text = SuperSerialTools.OPT_Data.Tool_option_data[1, 6];
+                Tool_option5.Text = OPT_Data.Tool_option_data[(int)OPT_Data.area.MID_East, (int)OPT_Data.Tool_option.option5];
+                Tool_CRC.Text = OPT_Data.Tool_option_data[(int)OPT_Data.area.MID_East, (int)OPT_Data.Tool_option.Tool_CRC];
             }
             else
             {
-                Tool_option5.Text = SuperSerialTools.OPT_Data.Tool_option_data[6, 4];
-                Tool_CRC.Text = SuperSerialTools.OPT_Data.Tool_option_data[6, 6];
+                Tool_option5.Text = OPT_Data.Tool_option_data[(int)OPT_Data.area.MID_East_LVDS, (int)OPT_Data.Tool_option.option5];
+                Tool_CRC.Text = OPT_Data.Tool_option_data[(int)OPT_Data.area.MID_East_LVDS, (int)OPT_Data.Tool_option.Tool_CRC];
             }
-            Tool_option6.Text = SuperSerialTools.OPT_Data.Tool_option_data[1, 5];
-            Intregion_SelectedIndex = 1;
+            Tool_option6.Text = OPT_Data.Tool_option_data[(int)OPT_Data.area.MID_East, (int)OPT_Data.Tool_option.option6];
+            Intregion_SelectedIndex = (int)OPT_Data.area.MID_East;
         }
 
         private void LatinAmerica_Click(object sender, System.EventArgs e)
         {
             Clean_Click(sender, e);  
-            Tool_option1.Text = SuperSerialTools.OPT_Data.Tool_option_data[2, 0];
-            Tool_option2.Text = SuperSerialTools.OPT_Data.Tool_option_data[2, 1];
-            Tool_option3.Text = SuperSerialTools.OPT_Data.Tool_option_data[2, 2];
-            Tool_option4.Text = SuperSerialTools.OPT_Data.Tool_option_data[2, 3];
+            Tool_option1.Text = OPT_Data.Tool_option_data[(int)OPT_Data.area.LatinAmerica, (int)OPT_Data.Tool_option.option1];
+            Tool_option2.Text = OPT_Data.Tool_option_data[(int)OPT_Data.area.LatinAmerica, (int)OPT_Data.Tool_option.option2];
+            Tool_option3.Text = OPT_Data.Tool_option_data[(int)OPT_Data.area.LatinAmerica, (int)OPT_Data.Tool_option.option3];
+            Tool_option4.Text = OPT_Data.Tool_option_data[(int)OPT_Data.area.LatinAmerica, (int)OPT_Data.Tool_option.option4];
             if (Vby1LVDS.Checked)
             {
-                Tool_option5.Text = SuperSerialTools.OPT_Data.Tool_option_data[2, 4];
-                Tool_CRC.Text = SuperSerialTools.OPT_Data.Tool_option_data[2, 6];
+                Tool_option5.Text = OPT_Data.Tool_option_data[(int)OPT_Data.area.LatinAmerica, (int)OPT_Data.Tool_option.option5];
+                Tool_CRC.Text = OPT_Data.Tool_option_data[(int)OPT_Data.area.LatinAmerica, (int)OPT_Data.Tool_option.Tool_CRC];
             }
             else
             {
-                Tool_option5.Text = SuperSerialTools.OPT_Data.Tool_option_data[7, 4];
-                Tool_CRC.Text = SuperSerialTools.OPT_Data.Tool_option_data[7, 6];
+                Tool_option5.Text = OPT_Data.Tool_option_data[(int)OPT_Data.area.LatinAmerica_LVDS, (int)OPT_Data.Tool_option.option5];
+                Tool_CRC.Text = OPT_Data.Tool_option_data[(int)OPT_Data.area.LatinAmerica_LVDS, (int)OPT_Data.Tool_option.Tool_CRC];
             }
-            Tool_option6.Text = SuperSerialTools.OPT_Data.Tool_option_data[2, 5];
-            Intregion_SelectedIndex = 2;
+            Tool_option6.Text = OPT_Data.Tool_option_data[(int)OPT_Data.area.LatinAmerica, (int)OPT_Data.Tool_option.option6];
+            Intregion_SelectedIndex = (int)OPT_Data.area.LatinAmerica;
         }
 
         private void NorthAmerica_Click(object sender, System.EventArgs e)
         {
             Clean_Click(sender, e);
-            Tool_option1.Text = SuperSerialTools.OPT_Data.Tool_option_data[3, 0];
-            Tool_option2.Text = SuperSerialTools.OPT_Data.Tool_option_data[3, 1];
-            Tool_option3.Text = SuperSerialTools.OPT_Data.Tool_option_data[3, 2];
-            Tool_option4.Text = SuperSerialTools.OPT_Data.Tool_option_data[3, 3];
+            Tool_option1.Text = OPT_Data.Tool_option_data[(int)OPT_Data.area.NorthAmerica, (int)OPT_Data.Tool_option.option1];
+            Tool_option2.Text = OPT_Data.Tool_option_data[(int)OPT_Data.area.NorthAmerica, (int)OPT_Data.Tool_option.option2];
+            Tool_option3.Text = OPT_Data.Tool_option_data[(int)OPT_Data.area.NorthAmerica, (int)OPT_Data.Tool_option.option3];
+            Tool_option4.Text = OPT_Data.Tool_option_data[(int)OPT_Data.area.NorthAmerica, (int)OPT_Data.Tool_option.option4];
             if (Vby1LVDS.Checked)
             {
-                Tool_option5.Text = SuperSerialTools.OPT_Data.Tool_option_data[3, 4];
-                Tool_CRC.Text = SuperSerialTools.OPT_Data.Tool_option_data[3, 6];
+                Tool_option5.Text = OPT_Data.Tool_option_data[(int)OPT_Data.area.NorthAmerica, (int)OPT_Data.Tool_option.option5];
+                Tool_CRC.Text = OPT_Data.Tool_option_data[(int)OPT_Data.area.NorthAmerica, (int)OPT_Data.Tool_option.Tool_CRC];
             }
             else
             {
-                Tool_option5.Text = SuperSerialTools.OPT_Data.Tool_option_data[8, 4];
-                Tool_CRC.Text = SuperSerialTools.OPT_Data.Tool_option_data[8, 6];
+                Tool_option5.Text = OPT_Data.Tool_option_data[(int)OPT_Data.area.NorthAmerica_LVDS, (int)OPT_Data.Tool_option.option5];
+                Tool_CRC.Text = OPT_Data.Tool_option_data[(int)OPT_Data.area.NorthAmerica_LVDS, (int)OPT_Data.Tool_option.Tool_CRC];
             }
-            Tool_option6.Text = SuperSerialTools.OPT_Data.Tool_option_data[3, 5];
-            Intregion_SelectedIndex = 3;
+            Tool_option6.Text = OPT_Data.Tool_option_data[(int)OPT_Data.area.NorthAmerica, (int)OPT_Data.Tool_option.option6];
+            Intregion_SelectedIndex = (int)OPT_Data.area.NorthAmerica;
         }
 
         private void Asia_Click(object sender, System.EventArgs e)
         {
             Clean_Click(sender, e);
-            Tool_option1.Text = SuperSerialTools.OPT_Data.Tool_option_data[4, 0];
-            Tool_option2.Text = SuperSerialTools.OPT_Data.Tool_option_data[4, 1];
-            Tool_option3.Text = SuperSerialTools.OPT_Data.Tool_option_data[4, 2];
-            Tool_option4.Text = SuperSerialTools.OPT_Data.Tool_option_data[4, 3];
+            Tool_option1.Text = OPT_Data.Tool_option_data[(int)OPT_Data.area.Asia, (int)OPT_Data.Tool_option.option1];
+            Tool_option2.Text = OPT_Data.Tool_option_data[(int)OPT_Data.area.Asia, (int)OPT_Data.Tool_option.option2];
+            Tool_option3.Text = OPT_Data.Tool_option_data[(int)OPT_Data.area.Asia, (int)OPT_Data.Tool_option.option3];
+            Tool_option4.Text = OPT_Data.Tool_option_data[(int)OPT_Data.area.Asia, (int)OPT_Data.Tool_option.option4];
             if (Vby1LVDS.Checked)
             {
-                Tool_option5.Text = SuperSerialTools.OPT_Data.Tool_option_data[4, 4];
-                Tool_CRC.Text = SuperSerialTools.OPT_Data.Tool_option_data[4, 6];
+                Tool_option5.Text = OPT_Data.Tool_option_data[(int)OPT_Data.area.Asia, (int)OPT_Data.Tool_option.option5];
+                Tool_CRC.Text = OPT_Data.Tool_option_data[(int)OPT_Data.area.Asia, (int)OPT_Data.Tool_option.Tool_CRC];
             }
             else
             {
-                Tool_option5.Text = SuperSerialTools.OPT_Data.Tool_option_data[9, 4];
-                Tool_CRC.Text = SuperSerialTools.OPT_Data.Tool_option_data[9, 6];
+                Tool_option5.Text = OPT_Data.Tool_option_data[(int)OPT_Data.area.Asia_LVDS, (int)OPT_Data.Tool_option.option5];
+                Tool_CRC.Text = OPT_Data.Tool_option_data[(int)OPT_Data.area.Asia_LVDS, (int)OPT_Data.Tool_option.Tool_CRC];
             }
-            Tool_option6.Text = SuperSerialTools.OPT_Data.Tool_option_data[4, 5];
-            Intregion_SelectedIndex = 4;
+            Tool_option6.Text = OPT_Data.Tool_option_data[(int)OPT_Data.area.Asia, (int)OPT_Data.Tool_option.option6];
+            Intregion_SelectedIndex = (int)OPT_Data.area.Asia;
         }
         #endregion
         #region IRROMOTE
@@ -1537,16 +1538,16 @@ namespace WebosSerialTool
             }
             switch (Intregion_SelectedIndex)
             {
-                case 0: Europe_Click(sender, e); break;
-                case 1: MID_East_Click(sender, e); break;
-                case 2: LatinAmerica_Click(sender, e); break;
-                case 3: NorthAmerica_Click(sender, e); break;
-                case 4: Asia_Click(sender, e); break;
-                case 5: Europe_Click(sender, e); break;
-                case 6: MID_East_Click(sender, e); break;
-                case 7: LatinAmerica_Click(sender, e); break;
-                case 8: NorthAmerica_Click(sender, e); break;
-                case 9: Asia_Click(sender, e); break;
+                case (int)OPT_Data.area.Europe: Europe_Click(sender, e); break;
+                case (int)OPT_Data.area.MID_East: MID_East_Click(sender, e); break;
+                case (int)OPT_Data.area.LatinAmerica: LatinAmerica_Click(sender, e); break;
+                case (int)OPT_Data.area.NorthAmerica: NorthAmerica_Click(sender, e); break;
+                case (int)OPT_Data.area.Asia: Asia_Click(sender, e); break;
+                case (int)OPT_Data.area.Europe_LVDS: Europe_Click(sender, e); break;
+                case (int)OPT_Data.area.MID_East_LVDS: MID_East_Click(sender, e); break;
+                case (int)OPT_Data.area.LatinAmerica_LVDS: LatinAmerica_Click(sender, e); break;
+                case (int)OPT_Data.area.NorthAmerica_LVDS: NorthAmerica_Click(sender, e); break;
+                case (int)OPT_Data.area.Asia_LVDS: Asia_Click(sender, e); break;
                 // The starting value 255 lands here and loads Europe.
                 default: Europe_Click(sender, e); break;
             }
@@ -1730,52 +1731,52 @@ namespace WebosSerialTool
                 switch (backLight.Text)
                 {
                     case "25":
-                        Tool_option6.Text = SuperSerialTools.OPT_Data.Option6_data[0, 0];
+                        Tool_option6.Text = OPT_Data.Option6_data[(int)OPT_Data.Option6_PVR.ON, 0];
                         break;
                     case "30":
-                        Tool_option6.Text = SuperSerialTools.OPT_Data.Option6_data[0, 1];
+                        Tool_option6.Text = OPT_Data.Option6_data[(int)OPT_Data.Option6_PVR.ON, 1];
                         break;
                     case "35":
-                        Tool_option6.Text = SuperSerialTools.OPT_Data.Option6_data[0, 2];
+                        Tool_option6.Text = OPT_Data.Option6_data[(int)OPT_Data.Option6_PVR.ON, 2];
                         break;
                     case "40":
-                        Tool_option6.Text = SuperSerialTools.OPT_Data.Option6_data[0, 3];
+                        Tool_option6.Text = OPT_Data.Option6_data[(int)OPT_Data.Option6_PVR.ON, 3];
                         break;
                     case "45":
-                        Tool_option6.Text = SuperSerialTools.OPT_Data.Option6_data[0, 4];
+                        Tool_option6.Text = OPT_Data.Option6_data[(int)OPT_Data.Option6_PVR.ON, 4];
                         break;
                     case "50":
-                        Tool_option6.Text = SuperSerialTools.OPT_Data.Option6_data[0, 5];
+                        Tool_option6.Text = OPT_Data.Option6_data[(int)OPT_Data.Option6_PVR.ON, 5];
                         break;
                     case "55":
-                        Tool_option6.Text = SuperSerialTools.OPT_Data.Option6_data[0, 6];
+                        Tool_option6.Text = OPT_Data.Option6_data[(int)OPT_Data.Option6_PVR.ON, 6];
                         break;
                     case "60":
-                        Tool_option6.Text = SuperSerialTools.OPT_Data.Option6_data[0, 7];
+                        Tool_option6.Text = OPT_Data.Option6_data[(int)OPT_Data.Option6_PVR.ON, 7];
                         break;
                     case "65":
-                        Tool_option6.Text = SuperSerialTools.OPT_Data.Option6_data[0, 8];
+                        Tool_option6.Text = OPT_Data.Option6_data[(int)OPT_Data.Option6_PVR.ON, 8];
                         break;
                     case "70":
-                        Tool_option6.Text = SuperSerialTools.OPT_Data.Option6_data[0, 9];
+                        Tool_option6.Text = OPT_Data.Option6_data[(int)OPT_Data.Option6_PVR.ON, 9];
                         break;
                     case "75":
-                        Tool_option6.Text = SuperSerialTools.OPT_Data.Option6_data[0, 10];
+                        Tool_option6.Text = OPT_Data.Option6_data[(int)OPT_Data.Option6_PVR.ON, 10];
                         break;
                     case "80":
-                        Tool_option6.Text = SuperSerialTools.OPT_Data.Option6_data[0, 11];
+                        Tool_option6.Text = OPT_Data.Option6_data[(int)OPT_Data.Option6_PVR.ON, 11];
                         break;
                     case "85":
-                        Tool_option6.Text = SuperSerialTools.OPT_Data.Option6_data[0, 12];
+                        Tool_option6.Text = OPT_Data.Option6_data[(int)OPT_Data.Option6_PVR.ON, 12];
                         break;
                     case "90":
-                        Tool_option6.Text = SuperSerialTools.OPT_Data.Option6_data[0, 13];
+                        Tool_option6.Text = OPT_Data.Option6_data[(int)OPT_Data.Option6_PVR.ON, 13];
                         break;
                     case "95":
-                        Tool_option6.Text = SuperSerialTools.OPT_Data.Option6_data[0, 14];
+                        Tool_option6.Text = OPT_Data.Option6_data[(int)OPT_Data.Option6_PVR.ON, 14];
                         break;
                     case "100":
-                        Tool_option6.Text = SuperSerialTools.OPT_Data.Option6_data[0, 15];
+                        Tool_option6.Text = OPT_Data.Option6_data[(int)OPT_Data.Option6_PVR.ON, 15];
                         break;
                     default:
                         MessageBox.Show("Error：参数不正确！", "错误提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -1787,52 +1788,52 @@ namespace WebosSerialTool
                 switch (backLight.Text)
                 {
                     case "25":
-                        Tool_option6.Text = SuperSerialTools.OPT_Data.Option6_data[1, 0];
+                        Tool_option6.Text = OPT_Data.Option6_data[(int)OPT_Data.Option6_PVR.OFF, 0];
                         break;
                     case "30":
-                        Tool_option6.Text = SuperSerialTools.OPT_Data.Option6_data[1, 1];
+                        Tool_option6.Text = OPT_Data.Option6_data[(int)OPT_Data.Option6_PVR.OFF, 1];
                         break;
                     case "35":
-                        Tool_option6.Text = SuperSerialTools.OPT_Data.Option6_data[1, 2];
+                        Tool_option6.Text = OPT_Data.Option6_data[(int)OPT_Data.Option6_PVR.OFF, 2];
                         break;
                     case "40":
-                        Tool_option6.Text = SuperSerialTools.OPT_Data.Option6_data[1, 3];
+                        Tool_option6.Text = OPT_Data.Option6_data[(int)OPT_Data.Option6_PVR.OFF, 3];
                         break;
                     case "45":
-                        Tool_option6.Text = SuperSerialTools.OPT_Data.Option6_data[1, 4];
+                        Tool_option6.Text = OPT_Data.Option6_data[(int)OPT_Data.Option6_PVR.OFF, 4];
                         break;
                     case "50":
-                        Tool_option6.Text = SuperSerialTools.OPT_Data.Option6_data[1, 5];
+                        Tool_option6.Text = OPT_Data.Option6_data[(int)OPT_Data.Option6_PVR.OFF, 5];
                         break;
                     case "55":
-                        Tool_option6.Text = SuperSerialTools.OPT_Data.Option6_data[1, 6];
+                        Tool_option6.Text = OPT_Data.Option6_data[(int)OPT_Data.Option6_PVR.OFF, 6];
                         break;
                     case "60":
-                        Tool_option6.Text = SuperSerialTools.OPT_Data.Option6_data[1, 7];
+                        Tool_option6.Text = OPT_Data.Option6_data[(int)OPT_Data.Option6_PVR.OFF, 7];
                         break;
                     case "65":
-                        Tool_option6.Text = SuperSerialTools.OPT_Data.Option6_data[1, 8];
+                        Tool_option6.Text = OPT_Data.Option6_data[(int)OPT_Data.Option6_PVR.OFF, 8];
                         break;
                     case "70":
-                        Tool_option6.Text = SuperSerialTools.OPT_Data.Option6_data[1, 9];
+                        Tool_option6.Text = OPT_Data.Option6_data[(int)OPT_Data.Option6_PVR.OFF, 9];
                         break;
                     case "75":
-                        Tool_option6.Text = SuperSerialTools.OPT_Data.Option6_data[1, 10];
+                        Tool_option6.Text = OPT_Data.Option6_data[(int)OPT_Data.Option6_PVR.OFF, 10];
                         break;
                     case "80":
-                        Tool_option6.Text = SuperSerialTools.OPT_Data.Option6_data[1, 11];
+                        Tool_option6.Text = OPT_Data.Option6_data[(int)OPT_Data.Option6_PVR.OFF, 11];
                         break;
                     case "85":
-                        Tool_option6.Text = SuperSerialTools.OPT_Data.Option6_data[1, 12];
+                        Tool_option6.Text = OPT_Data.Option6_data[(int)OPT_Data.Option6_PVR.OFF, 12];
                         break;
                     case "90":
-                        Tool_option6.Text = SuperSerialTools.OPT_Data.Option6_data[1, 13];
+                        Tool_option6.Text = OPT_Data.Option6_data[(int)OPT_Data.Option6_PVR.OFF, 13];
                         break;
                     case "95":
-                        Tool_option6.Text = SuperSerialTools.OPT_Data.Option6_data[1, 14];
+                        Tool_option6.Text = OPT_Data.Option6_data[(int)OPT_Data.Option6_PVR.OFF, 14];
                         break;
                     case "100":
-                        Tool_option6.Text = SuperSerialTools.OPT_Data.Option6_data[1, 15];
+                        Tool_option6.Text = OPT_Data.Option6_data[(int)OPT_Data.Option6_PVR.OFF, 15];
                         break;
                     default:
                         MessageBox.Show("Error：参数不正确！", "错误提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -2004,7 +2005,7 @@ namespace WebosSerialTool
                     // several bytes loses its tail.
                     byte[] ModelName_inChar = Encoding.Default.GetBytes(m);      //转换为ASCII码
                     Array.Copy(ModelName_inChar, 0, arr, 4, m.Length);
-                    arr[m.Length + 4] = 0x0d;
+                    arr[m.Length + 4] = T_Enter;
                     try
                     {
                         File.WriteAllBytes(Application.StartupPath + "\\ModelName_" + m + ".bin", arr);

@@ -1612,16 +1612,16 @@ namespace WebosSerialTool
 			switch(KEY_Box.Text)
 			{
 				case "Onekey":
-                    Tool_option4.Text = OPT_Data.KEYPAD_data[SerialTools.frm1.ChipType,0];
+                    Tool_option4.Text = OPT_Data.KEYPAD_data[SerialTools.frm1.ChipType, (int)OPT_Data.KEY_Type.Onekey];
 					break;
 				case "Joystick":
-                    Tool_option4.Text = OPT_Data.KEYPAD_data[SerialTools.frm1.ChipType, 1];
+                    Tool_option4.Text = OPT_Data.KEYPAD_data[SerialTools.frm1.ChipType, (int)OPT_Data.KEY_Type.Joystick];
 					break;
 				case "Sevenkey":
-                    Tool_option4.Text = OPT_Data.KEYPAD_data[SerialTools.frm1.ChipType, 2];
+                    Tool_option4.Text = OPT_Data.KEYPAD_data[SerialTools.frm1.ChipType, (int)OPT_Data.KEY_Type.Sevenkey];
 					break;
 				case "Ninekey":
-                    Tool_option4.Text = OPT_Data.KEYPAD_data[SerialTools.frm1.ChipType, 3];
+                    Tool_option4.Text = OPT_Data.KEYPAD_data[SerialTools.frm1.ChipType, (int)OPT_Data.KEY_Type.Ninekey];
 					break;
 				default:
 					MessageBox.Show("Error：参数不正确！", "错误提示",MessageBoxButtons.OK, MessageBoxIcon.Hand);  

@@ -80,7 +80,7 @@ namespace SuperSerialTools
             Console.WriteLine("str.Length =" + str.Length);
             // The reply must carry "OK" at index 5; no reply, or one shorter than 7 characters,
             // reads as a failure.
-            if (str.Length >= 7 && str.Substring(5, 2).ToString() == "OK")
+            if (str.Length >= 7 && str.Substring(5, 2) == "OK")
             {
                 // Replies longer than 12 characters carry 8 hex digits from index 7, shorter ones
                 // 4; the value comes back as decimal text, e.g. "0012" gives "18". An 8-digit
@@ -323,7 +323,7 @@ namespace SuperSerialTools
                 
                 // litststr holds i*2 characters at this point, so each insert appends the two hex
                 // digits of one ASCII code.
-                litststr = litststr.Insert((i * 2), Convert.ToString(System.Convert.ToInt16(x[i]), 16));
+                litststr = litststr.Insert((i * 2), Convert.ToString(x[i], 16));
             }
             // Worked example for code 18: hex "12" pads to "0012", its ASCII codes give
             // "30303132", and these inserts space it into "30 30 20 31 32", so the frame sent is

@@ -43,7 +43,6 @@ namespace SuperSerialTools
                 IrininFileDialog = Path.GetFileName(ofd.FileName);
                 openFileDialog = ofd.FileName;
                 label3.Text = "配置文件：" + IrininFileDialog;//文件名      
-                string path = AppDomain.CurrentDomain.BaseDirectory;
                 this.CodeFormat.Text = INIFILE.Profile.LoadProfilefile(openFileDialog, "IR_SETTING", "CodeFormat");
                 this.Header_Code.Text = INIFILE.Profile.LoadProfilefile(openFileDialog, "IR_SETTING", "HEADER_CODE");
                 // TextChanged on Header_Code fires only when the text actually changes. Calling
@@ -91,7 +90,6 @@ namespace SuperSerialTools
 
         public void IR_Romote_Send_Command(string IRCode)
         {
-            string code = null;
             // If the main window's check returns false, nothing is sent and the status text stays
             // as it was.
             if (!SerialTools.frm1.SerialTools_frm1()) return;
@@ -100,15 +98,12 @@ namespace SuperSerialTools
             //替换指令部分
             strSend = strSend.Replace("Command", stringFormat(IRCode.Trim()));
             //替换Format部分
-            code = Code_Format();
-            strSend = strSend.Replace("Format", code.Trim());
+            strSend = strSend.Replace("Format", Code_Format());
             //替换HEADER_CODE1部分
-            code = INIFILE.Profile.LoadProfilefile(openFileDialog, "IR_SETTING", "HEADER_CODE1");
             // Until HEADER_CODE_Click has run, both header fields are empty, as for an empty
             // header.
             strSend = strSend.Replace("HEADER_CODE1", IrHEADER_CODE1.Trim());
             //替换HEADER_CODE2部分
-            code = INIFILE.Profile.LoadProfilefile(openFileDialog, "IR_SETTING", "HEADER_CODE2");
             strSend = strSend.Replace("HEADER_CODE2", IrHEADER_CODE2.Trim());
             //发送数据
             Command.Text = "发送命令：" + strSend;
@@ -175,15 +170,8 @@ namespace SuperSerialTools
         /// </summary>
         string stringFormat(string str)//字符串转换为可用状态
         {
-            string str1 = str;
-            string str2 = str1.Trim();
-            //去掉字符串中的所有半角逗号
-            string str3 = str2.Replace(',', ' ');
-            //去掉字符串中的所有全角逗号
-            string str4 = str3.Replace('，', ' ');
-            //去掉字符串中的"0x"
-            string strNow = str4.Replace("0x", "");
-            return strNow;
+            //去掉字符串中的所有半角逗号、全角逗号和"0x"
+            return str.Trim().Replace(',', ' ').Replace('，', ' ').Replace("0x", "");
         }
 
         private void ONE_Click(object sender, EventArgs e)

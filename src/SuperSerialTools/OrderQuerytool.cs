@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using System.Net;
 using Sql_Database;
 using System.Data.SqlClient;
 using System.Text;
@@ -16,7 +15,7 @@ namespace SuperSerialTools
         /// <summary>
         /// Both fields hold the same dotted assembly version text. newswVersion uses this one.
         /// </summary>
-        public string softwareVersion = string.Format("{0}", System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString());
+        public string softwareVersion = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString();
         public string Version = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString();
         public static OrderQuerytool Form;
         private static INIFILE.IniFile _file;
@@ -119,7 +118,6 @@ namespace SuperSerialTools
                    
                     });
                 listViewOrder_managementInfo.Items.Add(item);
-                int i_now = this.listViewOrder_managementInfo.Items.IndexOf(item);
             }
             dtReader.Close();
             con.Close();
@@ -242,8 +240,7 @@ namespace SuperSerialTools
                 }
                 if (list.Count > 0)
                 {
-                    string itemStrorder_management = string.Join(" or ", list.ToArray());
-                    builder.Append(" where " + itemStrorder_management);
+                    builder.Append(" where " + string.Join(" or ", list.ToArray()));
                 }
             }
             adapter = new SqlDataAdapter(builder.ToString(), con);
@@ -271,7 +268,6 @@ namespace SuperSerialTools
                     (dtReader["HW_Option_country"].ToString() + " " + dtReader["HW_option_tuner"].ToString()),
                     });
                 listViewAllAreaOptionInfo.Items.Add(item);
-                int i_now = this.listViewAllAreaOptionInfo.Items.IndexOf(item);
             }
             dtReader.Close();
             con.Close();
@@ -310,7 +306,6 @@ namespace SuperSerialTools
 
         public void updater()
         {
-            WebClient ua;
         }
         public void newswVersion(string softwarename)
         {

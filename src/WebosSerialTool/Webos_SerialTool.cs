@@ -371,13 +371,11 @@ namespace WebosSerialTool
             string tempDataCmd;
             string data = "";
             string OutputStr = "4D 43 20 30 30 20 Command 0D";
-            string Command_Data = IRCode;              //数据直接填入
             byte[] byStr;
-            byStr = System.Text.Encoding.ASCII.GetBytes(Command_Data.Trim());   //str为16进制，char ch为10进制数据
+            byStr = System.Text.Encoding.ASCII.GetBytes(IRCode.Trim());   //str为16进制，char ch为10进制数据
             for (int i = 0; i < byStr.Length; i++)
             {
-                tempDataCmd = Convert.ToString(byStr[i]);
-                tempDataCmd = Convert.ToString(Convert.ToInt64(tempDataCmd), 16);
+                tempDataCmd = Convert.ToString(byStr[i], 16);
                 data = data.Insert(i * 3, tempDataCmd + " ");
 
             }
@@ -488,18 +486,12 @@ namespace WebosSerialTool
         private void Tool_option_calculate(object sender, System.EventArgs e)
         {
             Tips.Text = "";
-            string Intput16 = System.Convert.ToString(Convert.ToInt16(Tool_option1.Text), 16);
-            Value16_1.Text = Intput16;
-            Intput16 = System.Convert.ToString(Convert.ToInt16(Tool_option2.Text), 16);
-            Value16_2.Text = Intput16;
-            Intput16 = System.Convert.ToString(Convert.ToInt16(Tool_option3.Text), 16);
-            Value16_3.Text = Intput16;
-            Intput16 = System.Convert.ToString(Convert.ToInt16(Tool_option4.Text), 16);
-            Value16_4.Text = Intput16;
-            Intput16 = System.Convert.ToString(Convert.ToInt64(Tool_option5.Text), 16);
-            Value16_5.Text = Intput16;
-            Intput16 = System.Convert.ToString(Convert.ToInt64(Tool_option6.Text), 16);
-            Value16_6.Text = Intput16;
+            Value16_1.Text = System.Convert.ToString(Convert.ToInt16(Tool_option1.Text), 16);
+            Value16_2.Text = System.Convert.ToString(Convert.ToInt16(Tool_option2.Text), 16);
+            Value16_3.Text = System.Convert.ToString(Convert.ToInt16(Tool_option3.Text), 16);
+            Value16_4.Text = System.Convert.ToString(Convert.ToInt16(Tool_option4.Text), 16);
+            Value16_5.Text = System.Convert.ToString(Convert.ToInt64(Tool_option5.Text), 16);
+            Value16_6.Text = System.Convert.ToString(Convert.ToInt64(Tool_option6.Text), 16);
             dis_Tool_CRC.Text = Tool_CRC.Text;
         }
 
@@ -794,10 +786,9 @@ namespace WebosSerialTool
             {
                 tempDataCmd = System.Convert.ToString(data[i]);
                 byte[] byStr = System.Text.Encoding.ASCII.GetBytes(tempDataCmd.Trim());
-                tempDataCmd = Convert.ToString(byStr[0]);
                 // Convert.ToString with base 16 gives lowercase letters, so the digit d goes out
                 // as 64, not 44.
-                tempDataCmd = System.Convert.ToString(Convert.ToInt16(tempDataCmd), 16);
+                tempDataCmd = Convert.ToString(byStr[0], 16);
 
                 switch (i)
                 {
@@ -857,7 +848,7 @@ namespace WebosSerialTool
             {
                 // A reply shorter than 7 characters makes Substring throw. The catch shows the
                 // message and info stays null, so the method returns 获取失败.
-                info = str.Substring(5, 2).ToString(); //substring(5,2)截取所带字符串//string.substring(num, len)从num位置开始，往后截取Len长度数
+                info = str.Substring(5, 2); //substring(5,2)截取所带字符串//string.substring(num, len)从num位置开始，往后截取Len长度数
             }
             catch (Exception ex)
             {
@@ -1151,8 +1142,7 @@ namespace WebosSerialTool
             {
                 tempDataCmd = System.Convert.ToString(data[i]);
                 byte[] byStr = System.Text.Encoding.ASCII.GetBytes(tempDataCmd.Trim());
-                tempDataCmd = Convert.ToString(byStr[0]);
-                tempDataCmd = System.Convert.ToString(Convert.ToInt16(tempDataCmd), 16);
+                tempDataCmd = Convert.ToString(byStr[0], 16);
                 switch (i)
                 {
                     case 0:
@@ -1202,14 +1192,12 @@ namespace WebosSerialTool
             string tempDataCmd;
             string data = "";
             string OutputStr = "A0 Length 73 62 command 0D";
-            string Command_Data = Model_Name.Text;
             byte[] byStr;
             // Encoding.ASCII turns any character outside ASCII into '?', sent as 3F.
-            byStr = System.Text.Encoding.ASCII.GetBytes(Command_Data.Trim());   //str为16进制，char ch为10进制数据
+            byStr = System.Text.Encoding.ASCII.GetBytes(Model_Name.Text.Trim());   //str为16进制，char ch为10进制数据
             for (int i = 0; i < byStr.Length; i++)
             {
-                tempDataCmd = Convert.ToString(byStr[i]);
-                tempDataCmd = Convert.ToString(Convert.ToInt64(tempDataCmd), 16);
+                tempDataCmd = Convert.ToString(byStr[i], 16);
                 // Inserting at i * 3 only equals appending while every earlier byte printed as two
                 // hex digits plus a space. A byte below 10 hex prints as one digit and leaves the
                 // string too short for the next insert.
@@ -1219,7 +1207,7 @@ namespace WebosSerialTool
             OutputStr = OutputStr.Replace("command", data.Trim());
             // The length is 132 plus the byte count of the trimmed text that is sent. For "AB12"
             // the length is 136 = 88 hex, and the frame is A0 88 73 62 41 42 31 32 0D.
-            OutputStr = OutputStr.Replace("Length", Convert.ToString(Convert.ToInt64((132 + byStr.Length)), 16));//计算数据长度
+            OutputStr = OutputStr.Replace("Length", Convert.ToString(132 + byStr.Length, 16));//计算数据长度
             SuperSerialTools.SerialTools.frm1.Send_Command(OutputStr);
 
         }
@@ -1238,19 +1226,17 @@ namespace WebosSerialTool
             string tempDataCmd;
             string data = "";
             string OutputStr = "A0 Length 73 61 command 0D";
-            string Command_Data = Serial_Number.Text;
             byte[] byStr;
-            byStr = System.Text.Encoding.ASCII.GetBytes(Command_Data.Trim());   //str为16进制，char ch为10进制数据
+            byStr = System.Text.Encoding.ASCII.GetBytes(Serial_Number.Text.Trim());   //str为16进制，char ch为10进制数据
             for (int i = 0; i < byStr.Length; i++)
             {
-                tempDataCmd = Convert.ToString(byStr[i]);
-                tempDataCmd = Convert.ToString(Convert.ToInt64(tempDataCmd), 16);
+                tempDataCmd = Convert.ToString(byStr[i], 16);
                 data = data.Insert(i * 3, tempDataCmd + " ");
 
             }
             OutputStr = OutputStr.Replace("command", data.Trim());
             // Same length rule as the model name: 132 plus the byte count sent, in hex.
-            OutputStr = OutputStr.Replace("Length", Convert.ToString(Convert.ToInt64((132 + byStr.Length)), 16));//计算数据长度
+            OutputStr = OutputStr.Replace("Length", Convert.ToString(132 + byStr.Length, 16));//计算数据长度
             SuperSerialTools.SerialTools.frm1.Send_Command(OutputStr);
         }
 
@@ -1477,13 +1463,11 @@ namespace WebosSerialTool
             string tempDataCmd;
             string data = "";
             string OutputStr = "4D 43 20 30 30 20 Command 0D";
-            string Command_Data = IrKeyCode.Text;              //数据直接填入
             byte[] byStr;
-            byStr = System.Text.Encoding.ASCII.GetBytes(Command_Data.Trim());   //str为16进制，char ch为10进制数据
+            byStr = System.Text.Encoding.ASCII.GetBytes(IrKeyCode.Text.Trim());   //str为16进制，char ch为10进制数据
             for (int i = 0; i < byStr.Length; i++)
             {
-                tempDataCmd = Convert.ToString(byStr[i]);
-                tempDataCmd = Convert.ToString(Convert.ToInt64(tempDataCmd), 16);
+                tempDataCmd = Convert.ToString(byStr[i], 16);
                 data = data.Insert(i * 3, tempDataCmd + " ");
 
             }
@@ -1604,14 +1588,12 @@ namespace WebosSerialTool
             string tempDataCmd;
             string data = "";
             string OutputStr = "6A SetID 20 30 30 20 Command 0D";
-            string Command_Data = Textbox.Text;
-            Command_Data = Convert.ToString(Convert.ToInt64(Command_Data), 16);
+            string Command_Data = Convert.ToString(Convert.ToInt64(Textbox.Text), 16);
             byte[] byStr;
             byStr = System.Text.Encoding.ASCII.GetBytes(Command_Data.Trim());   //str为16进制，char ch为10进制数据
             for (int i = 0; i < byStr.Length; i++)
             {
-                tempDataCmd = Convert.ToString(byStr[i]);
-                tempDataCmd = Convert.ToString(Convert.ToInt64(tempDataCmd), 16);
+                tempDataCmd = Convert.ToString(byStr[i], 16);
                 data = data.Insert(i * 3, tempDataCmd + " ");
             }
             OutputStr = OutputStr.Replace("Command", data.Trim());
@@ -2522,8 +2504,7 @@ namespace WebosSerialTool
         /// </summary>
         private void INFO_Click(object sender, EventArgs e)
         {
-            string[] TP = new string[2];
-            TP = GetArea_Option(sender, e);
+            string[] TP = GetArea_Option(sender, e);
             TP[0] = hextostring(TP[0]);
             if (ttlReceive.Text == string.Empty)
             {
@@ -2552,7 +2533,6 @@ namespace WebosSerialTool
                 MessageBox.Show("请输入区域码", "区域码为空", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return TEST;
             }
-            string data = "";
             string tempDataCmd = "";
             string All_Data = "41 48 20 30 30 20 Data01 Data02 20 Data11 Data12";
             // Convert.ToInt16 limits the area code to 32767. That is at most four hex digits, so
@@ -2566,8 +2546,7 @@ namespace WebosSerialTool
             {
                 tempDataCmd = System.Convert.ToString(T_Data[i]);
                 byte[] byStr = System.Text.Encoding.ASCII.GetBytes(tempDataCmd.Trim());
-                tempDataCmd = Convert.ToString(byStr[0]);
-                tempDataCmd = System.Convert.ToString(Convert.ToInt16(tempDataCmd), 16);
+                tempDataCmd = Convert.ToString(byStr[0], 16);
                 switch (i)
                 {
                     case 0:
@@ -2613,8 +2592,7 @@ namespace WebosSerialTool
             {
                 ttlReceive.Text += newlinespace;
             }
-            string[] TEST = new string[2];
-            TEST = Tool_Command("42", Tool_option1.Text);
+            string[] TEST = Tool_Command("42", Tool_option1.Text);
             ttlReceive.Text += "sendln\"" + TEST[0] + "\"" + newlinespace;
             ttlReceive.Text = ttlReceive.Text + "wait 'b 01 OK" + TEST[1] + "x'" + newlinespace;
             ttlReceive.Text += "mpause 500" + newlinespace + newlinespace;
@@ -2745,13 +2723,7 @@ namespace WebosSerialTool
             // There is room for 20 tokens. Option frames have 17 and area frames 11; a 21st token
             // throws IndexOutOfRangeException.
             int[] iCommand = new int[20];
-            string tempCommand = command.Trim();
-            string space = tempCommand.Replace(',', ' ');
-            string temp = space.Replace('，', ' ');
-            string command2 = temp.Replace("0x", "");
-            command2.Replace("0x", "");
-            string[] hexCommand = command2.Split(' ');
-            int LengthCom = hexCommand.Length;//总长度
+            string[] hexCommand = command.Trim().Replace(',', ' ').Replace('，', ' ').Replace("0x", "").Split(' ');
             for (int i = 0; i < hexCommand.Length; i++)
             {
                 // An empty token, as from a double space, gives Hex2Ten("") = 0 and appends a NUL
@@ -2761,10 +2733,6 @@ namespace WebosSerialTool
                 byte[] byteArray = new byte[] { (byte)iCommand[i] };
                 string strCharacter = asc.GetString(byteArray);
                 result = result + strCharacter;
-                if (hexCommand[i] == "")
-                {
-                    LengthCom = LengthCom - 1;
-                }
             }
             return result;
         }
@@ -2791,8 +2759,7 @@ namespace WebosSerialTool
             {
                 tempDataCmd = System.Convert.ToString(data[i]);
                 byte[] byStr = System.Text.Encoding.ASCII.GetBytes(tempDataCmd.Trim());
-                tempDataCmd = Convert.ToString(byStr[0]);
-                tempDataCmd = System.Convert.ToString(Convert.ToInt16(tempDataCmd), 16);
+                tempDataCmd = Convert.ToString(byStr[0], 16);
 
                 switch (i)
                 {

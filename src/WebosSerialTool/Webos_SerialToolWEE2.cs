@@ -348,12 +348,10 @@ namespace WebosSerialTool
 				string temp=null;
 				string st="";
 				string Comand="4D 43 20 30 30 20 Command 0D";
-				string setstring = IRCode; 
-				byte[] ASCIIValues = Encoding.ASCII.GetBytes(setstring.Trim());
+				byte[] ASCIIValues = Encoding.ASCII.GetBytes(IRCode.Trim());
 				for(int j =0;j<ASCIIValues.Length;j++)
 				{
-					temp=Convert.ToString(ASCIIValues[j]);
-					temp=Convert.ToString(Convert.ToInt64(temp),16);
+					temp=Convert.ToString(ASCIIValues[j],16);
 					st = st.Insert(j*3,temp+" ");	
 				}		
 				Comand = Comand.Replace("Command",st.Trim());
@@ -403,18 +401,12 @@ namespace WebosSerialTool
 			// Every box must hold a decimal number. An empty one throws FormatException partway
 			// through, leaving the earlier labels updated. Example: 42 shows as 2a.
 			Tips.Text = "";
-			string Command16 = Convert.ToString(Convert.ToInt64(Tool_option1.Text),16);
-			Value16_1.Text = Command16;
-			Command16 = Convert.ToString(Convert.ToInt64(Tool_option2.Text),16);
-			Value16_2.Text = Command16;
-			Command16 = Convert.ToString(Convert.ToInt64(Tool_option3.Text),16);
-			Value16_3.Text = Command16;
-			Command16 = Convert.ToString(Convert.ToInt64(Tool_option4.Text),16);
-			Value16_4.Text = Command16;
-			Command16 = Convert.ToString(Convert.ToInt64(Tool_option5.Text),16);
-			Value16_5.Text = Command16;
-			Command16 = Convert.ToString(Convert.ToInt64(Tool_option6.Text),16);
-			Value16_6.Text = Command16;
+			Value16_1.Text = Convert.ToString(Convert.ToInt64(Tool_option1.Text),16);
+			Value16_2.Text = Convert.ToString(Convert.ToInt64(Tool_option2.Text),16);
+			Value16_3.Text = Convert.ToString(Convert.ToInt64(Tool_option3.Text),16);
+			Value16_4.Text = Convert.ToString(Convert.ToInt64(Tool_option4.Text),16);
+			Value16_5.Text = Convert.ToString(Convert.ToInt64(Tool_option5.Text),16);
+			Value16_6.Text = Convert.ToString(Convert.ToInt64(Tool_option6.Text),16);
 			dis_Tool_CRC.Text = Tool_CRC.Text;			
 		}
 
@@ -730,8 +722,7 @@ namespace WebosSerialTool
 				// upper-case codes never appear here.
 				temp=Convert.ToString(idata[i]);
 				byte[] ASCIIValues = Encoding.ASCII.GetBytes(temp.Trim());
-				temp=Convert.ToString(ASCIIValues[0]);
-				temp=Convert.ToString(Convert.ToInt16(temp),16);
+				temp=Convert.ToString(ASCIIValues[0],16);
 				switch(i)
 				{
 					case 0:
@@ -790,7 +781,7 @@ namespace WebosSerialTool
 			if(str == null || str == String.Empty) return "null";
 			try
 			{
-				data16 = str.Substring(5,2).ToString();  
+				data16 = str.Substring(5,2);  
 			}
 			catch(Exception ex)
 			{  
@@ -1111,8 +1102,7 @@ namespace WebosSerialTool
             {
                 temp = Convert.ToString(REG_BURN_AREA_SET_CMD_Code[i]);
                 byte[] ASCIIValues = Encoding.ASCII.GetBytes(temp.Trim());
-                temp = Convert.ToString(ASCIIValues[0]);
-                temp = Convert.ToString(Convert.ToInt16(temp), 16);
+                temp = Convert.ToString(ASCIIValues[0], 16);
                 switch (i)
                 {
                     case 0:
@@ -1166,8 +1156,7 @@ namespace WebosSerialTool
 			string ColorString="";
 			for(int i =0;i<ASCIIValues.Length;i++)                
 			{
-				temp=Convert.ToString(ASCIIValues[i]);
-				temp=Convert.ToString(Convert.ToInt64(temp),16);
+				temp=Convert.ToString(ASCIIValues[i],16);
 				// Inserting at i*3 is an append, because every printable ASCII byte gives exactly
 				// two hex digits plus a space.
 				ColorString = ColorString.Insert(i*3,temp+" ");
@@ -1175,7 +1164,7 @@ namespace WebosSerialTool
 			Command = Command.Replace("command",ColorString.Trim());
 			// Same 132-plus-count rule as GetLength. For an ASCII name without surrounding spaces,
 			// this frame has the same bytes as the file Model_Name_Build writes.
-			Command = Command.Replace("Length",Convert.ToString(Convert.ToInt64(132+textStr.Length),16));
+			Command = Command.Replace("Length",Convert.ToString(132+textStr.Length,16));
             SerialTools.frm1.Send_Command(Command);
 		}
 
@@ -1198,12 +1187,11 @@ namespace WebosSerialTool
 			string ColorString="";
 			for(int i =0;i<ASCIIValues.Length;i++)                
 			{
-				temp=Convert.ToString(ASCIIValues[i]);
-				temp=Convert.ToString(Convert.ToInt64(temp),16);
+				temp=Convert.ToString(ASCIIValues[i],16);
 				ColorString = ColorString.Insert(i*3,temp+" ");
 			}
 			Command = Command.Replace("command",ColorString.Trim());
-			Command = Command.Replace("Length",Convert.ToString(Convert.ToInt64(132+textStr.Length),16));
+			Command = Command.Replace("Length",Convert.ToString(132+textStr.Length,16));
             SerialTools.frm1.Send_Command(Command);
 		}
 		private void Exit_Click(object sender, System.EventArgs e)
@@ -1308,12 +1296,10 @@ namespace WebosSerialTool
 				string temp=null;
 				string st="";
 				string Comand="4D 43 20 30 30 20 Command 0D";
-				string setstring = IrKeyCode.Text; 
-				byte[] ASCIIValues = Encoding.ASCII.GetBytes(setstring.Trim());
+				byte[] ASCIIValues = Encoding.ASCII.GetBytes(IrKeyCode.Text.Trim());
 				for(int j =0;j<ASCIIValues.Length;j++)
 				{
-					temp=Convert.ToString(ASCIIValues[j]);
-					temp=Convert.ToString(Convert.ToInt64(temp),16);
+					temp=Convert.ToString(ASCIIValues[j],16);
 					st = st.Insert(j*3,temp+" ");	
 				}		
 				Comand = Comand.Replace("Command",st.Trim());
@@ -1401,13 +1387,11 @@ namespace WebosSerialTool
 				string temp=null;
 				string st="";
 				string Comand="6A SetID 20 30 30 20 Command 0D";
-				string setstring = Text;
-				setstring=Convert.ToString(Convert.ToInt64(setstring),16); //display.burn value  
+				string setstring = Convert.ToString(Convert.ToInt64(Text),16); //display.burn value  
 				byte[] ASCIIValues = Encoding.ASCII.GetBytes(setstring.Trim());
 				for(int j =0;j<ASCIIValues.Length;j++)
 				{
-					temp=Convert.ToString(ASCIIValues[j]);
-					temp=Convert.ToString(Convert.ToInt64(temp),16);
+					temp=Convert.ToString(ASCIIValues[j],16);
 					st = st.Insert(j*3,temp+" ");	
 				}		
 				Comand = Comand.Replace("Command",st.Trim());
@@ -1425,13 +1409,11 @@ namespace WebosSerialTool
         {
             string temp;
             string st = "";
-            string Text = null;
-            Text = Convert.ToString(Convert.ToInt64(Command), 16); //十六进制
+            string Text = Convert.ToString(Convert.ToInt64(Command), 16); //十六进制
             byte[] ASCIIValues = Encoding.ASCII.GetBytes(Text.Trim());
             for (int j = 0; j < ASCIIValues.Length; j++)
             {
-                temp = Convert.ToString(ASCIIValues[j]);
-                temp = Convert.ToString(Convert.ToInt64(temp), 16);
+                temp = Convert.ToString(ASCIIValues[j], 16);
                 st = st.Insert(j * 3, temp + " ");
             }
             Console.WriteLine("Command =  " + st.Trim());
@@ -2288,8 +2270,7 @@ namespace WebosSerialTool
 		/// </summary>
 		private void INFO_Click(object sender, System.EventArgs e)
 		{
-            string[] Area_Option = new string[2];
-            Area_Option = GetArea_Option(sender, e);
+            string[] Area_Option = GetArea_Option(sender, e);
 			Area_Option[0]=hextostring(Area_Option[0]);
 			if(ttlReceive.Text == string.Empty)
 			{
@@ -2331,8 +2312,7 @@ namespace WebosSerialTool
             {
                 temp = Convert.ToString(REG_BURN_AREA_SET_CMD_Code[i]);
                 byte[] ASCIIValues = Encoding.ASCII.GetBytes(temp.Trim());
-                temp = Convert.ToString(ASCIIValues[0]);
-                temp = Convert.ToString(Convert.ToInt16(temp), 16);
+                temp = Convert.ToString(ASCIIValues[0], 16);
                 switch (i)
                 {
                     case 0:
@@ -2492,13 +2472,7 @@ namespace WebosSerialTool
 			}   
 			string str = null; 
 			int[] buf = new int[20]; 
-			string strdeal = command.Trim();            
-			string strdeal1 = strdeal.Replace(',',' ');
-			string strdeal2 = strdeal1.Replace('，',' ');
-			string strdeal3 = strdeal2.Replace("0x","");             
-			strdeal3.Replace("0x","");
-			string[] str1 = strdeal3.Split(' ');
-			int length = str1.Length;
+			string[] str1 = command.Trim().Replace(',',' ').Replace('，',' ').Replace("0x","").Split(' ');
 			for(int i=0;i<str1.Length;i++)
 			{
 				buf[i] = Hex2Ten(str1[i]);
@@ -2507,10 +2481,6 @@ namespace WebosSerialTool
 				// ASCIIEncoding maps bytes above 7F to '?'.
 				string strCharacter = asciiEncoding.GetString(byteArray);
 				str = str + strCharacter;
-				if(str1[i] == "")
-				{
-					length--;
-				}
 			} 
 			return str;
 		}
@@ -2535,8 +2505,7 @@ namespace WebosSerialTool
             {
                 temp = Convert.ToString(idata[i]);
                 byte[] ASCIIValues = Encoding.ASCII.GetBytes(temp.Trim());
-                temp = Convert.ToString(ASCIIValues[0]);
-                temp = Convert.ToString(Convert.ToInt16(temp), 16);
+                temp = Convert.ToString(ASCIIValues[0], 16);
                 switch (i)
                 {
                     case 0:

@@ -157,16 +157,14 @@ namespace WhiteBalanc
             String transform1 = "";
             String Send_data_80 = "6A SetID 20 30 30 20 Command 0D"; //写入
                                                                       //将String转换成16进制
-            String send = Textbox.Text;
             // The decimal text becomes lowercase hex, and each hex character is then sent as its
             // ASCII code. For example, "192" gives "c0", then bytes 0x63 0x30, then the command
             // "6A 61 20 30 30 20 63 30 0D".
-            send = Convert.ToString(gain, 16);
+            String send = Convert.ToString(gain, 16);
             byte[] array = System.Text.ASCIIEncoding.ASCII.GetBytes(send.Trim());
             for (int i = 0; i < array.Length; i++)
             {
-                transform = Convert.ToString(array[i]);
-                transform = Convert.ToString(Convert.ToInt64(transform), 16);
+                transform = Convert.ToString(array[i], 16);
                 // Every hex-digit character code is two hex digits plus a space, so i * 3 is
                 // always the current end of the string.
                 transform1 = transform1.Insert(i * 3, transform + " ");

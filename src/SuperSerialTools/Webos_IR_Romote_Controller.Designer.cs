@@ -50,11 +50,11 @@ namespace SuperSerialTools
             this.TILT = new System.Windows.Forms.Button();
             this.PAUSE = new System.Windows.Forms.Button();
             this.Play = new System.Windows.Forms.Button();
-            this.PIPPR_MINUS = new System.Windows.Forms.Button();
+            this.SMPLINK = new System.Windows.Forms.Button();
             this.STOOH = new System.Windows.Forms.Button();
             this.NEXT = new System.Windows.Forms.Button();
             this.PREVIOUS = new System.Windows.Forms.Button();
-            this.SMPLINK = new System.Windows.Forms.Button();
+            this.EYE = new System.Windows.Forms.Button();
             this.EXIT = new System.Windows.Forms.Button();
             this.MENU = new System.Windows.Forms.Button();
             this.ADJ = new System.Windows.Forms.Button();
@@ -291,15 +291,15 @@ namespace SuperSerialTools
             this.Play.UseVisualStyleBackColor = true;
             this.Play.Click += new System.EventHandler(this.Play_Click);
             // 
-            // PIPPR_MINUS
+            // SMPLINK
             // 
-            this.PIPPR_MINUS.Location = new System.Drawing.Point(11, 179);
-            this.PIPPR_MINUS.Name = "PIPPR_MINUS";
-            this.PIPPR_MINUS.Size = new System.Drawing.Size(63, 23);
-            this.PIPPR_MINUS.TabIndex = 16;
-            this.PIPPR_MINUS.Text = "SMPLINK";
-            this.PIPPR_MINUS.UseVisualStyleBackColor = true;
-            this.PIPPR_MINUS.Click += new System.EventHandler(this.SMPLINK_Click);
+            this.SMPLINK.Location = new System.Drawing.Point(11, 179);
+            this.SMPLINK.Name = "SMPLINK";
+            this.SMPLINK.Size = new System.Drawing.Size(63, 23);
+            this.SMPLINK.TabIndex = 16;
+            this.SMPLINK.Text = "SMPLINK";
+            this.SMPLINK.UseVisualStyleBackColor = true;
+            this.SMPLINK.Click += new System.EventHandler(this.SMPLINK_Click);
             // 
             // STOOH
             // 
@@ -333,15 +333,15 @@ namespace SuperSerialTools
             this.PREVIOUS.UseVisualStyleBackColor = true;
             this.PREVIOUS.Click += new System.EventHandler(this.PREVIOUS_Click);
             // 
-            // SMPLINK
+            // EYE
             // 
-            this.SMPLINK.Location = new System.Drawing.Point(12, 214);
-            this.SMPLINK.Name = "SMPLINK";
-            this.SMPLINK.Size = new System.Drawing.Size(60, 23);
-            this.SMPLINK.TabIndex = 20;
-            this.SMPLINK.Text = "EYE";
-            this.SMPLINK.UseVisualStyleBackColor = true;
-            this.SMPLINK.Click += new System.EventHandler(this.EYE_Click);
+            this.EYE.Location = new System.Drawing.Point(12, 214);
+            this.EYE.Name = "EYE";
+            this.EYE.Size = new System.Drawing.Size(60, 23);
+            this.EYE.TabIndex = 20;
+            this.EYE.Text = "EYE";
+            this.EYE.UseVisualStyleBackColor = true;
+            this.EYE.Click += new System.EventHandler(this.EYE_Click);
             // 
             // EXIT
             // 
@@ -823,11 +823,11 @@ namespace SuperSerialTools
             this.Controls.Add(this.STOOH);
             this.Controls.Add(this.NEXT);
             this.Controls.Add(this.PREVIOUS);
-            this.Controls.Add(this.SMPLINK);
+            this.Controls.Add(this.EYE);
             this.Controls.Add(this.TILT);
             this.Controls.Add(this.PAUSE);
             this.Controls.Add(this.Play);
-            this.Controls.Add(this.PIPPR_MINUS);
+            this.Controls.Add(this.SMPLINK);
             this.Controls.Add(this.USBHOT);
             this.Controls.Add(this.HDMIHOT);
             this.Controls.Add(this.STILL);
@@ -874,11 +874,11 @@ namespace SuperSerialTools
         private System.Windows.Forms.Button TILT;
         private System.Windows.Forms.Button PAUSE;
         private System.Windows.Forms.Button Play;
-        private System.Windows.Forms.Button PIPPR_MINUS;
+        private System.Windows.Forms.Button SMPLINK;
         private System.Windows.Forms.Button STOOH;
         private System.Windows.Forms.Button NEXT;
         private System.Windows.Forms.Button PREVIOUS;
-        private System.Windows.Forms.Button SMPLINK;
+        private System.Windows.Forms.Button EYE;
         private System.Windows.Forms.Button EXIT;
         private System.Windows.Forms.Button MENU;
         private System.Windows.Forms.Button ADJ;

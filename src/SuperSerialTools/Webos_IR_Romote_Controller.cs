@@ -318,10 +318,6 @@ namespace SuperSerialTools
             WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("EE");
         }
 
-        /// <summary>
-        /// Bound to the button named PIPPR_MINUS, whose caption is "SMPLINK"; the button named
-        /// SMPLINK is bound to EYE_Click instead. Check the designer before renaming either.
-        /// </summary>
         private void SMPLINK_Click(object sender, EventArgs e)
         {
             WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("7E");
@@ -342,9 +338,6 @@ namespace SuperSerialTools
             WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("F9");
         }
 
-        /// <summary>
-        /// Bound to the button named SMPLINK, which is captioned "EYE".
-        /// </summary>
         private void EYE_Click(object sender, EventArgs e)
         {
             WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("95");

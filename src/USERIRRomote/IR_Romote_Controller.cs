@@ -339,11 +339,6 @@ namespace USERIRRomote
             Webos_SerialTool.Form.IR_Romote_Send_Command("EE");
         }
 
-        /// <summary>
-        /// Wired to the button field PIPPR_MINUS, whose caption reads "SMPLINK"; the field named
-        /// SMPLINK is wired to EYE_Click instead. When changing a key, follow the Click
-        /// subscriptions in InitializeComponent rather than field names.
-        /// </summary>
         private void SMPLINK_Click(object sender, System.EventArgs e)
         {
             Webos_SerialTool.Form.IR_Romote_Send_Command("7E");
@@ -364,9 +359,6 @@ namespace USERIRRomote
             Webos_SerialTool.Form.IR_Romote_Send_Command("F9");
         }
 
-        /// <summary>
-        /// Handles the button field SMPLINK, captioned "EYE".
-        /// </summary>
         private void EYE_Click(object sender, System.EventArgs e)
         {
             Webos_SerialTool.Form.IR_Romote_Send_Command("95");

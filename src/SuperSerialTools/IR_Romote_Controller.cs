@@ -28,23 +28,23 @@ namespace SuperSerialTools
         private int y1;
 
         public IR_Romote_Controller Form23 = null;
-        string IrininFileDialog = null;
+        string iriniFileName = null;
         
         string IrHEADER_CODE1 = string.Empty;
         string IrHEADER_CODE2 = string.Empty;
         string HEADER_CODE=null;
-        string openFileDialog = null;
+        string iriniPath = null;
         private void Inifile_Click(object sender, EventArgs e)
         {
             OpenFileDialog ofd = new OpenFileDialog();
             ofd.Filter = "红外配置文件(*.irini)|*.irini|All Files(*.*)|*.*";        //过滤文件类型及类型相应                        
             if (ofd.ShowDialog() == DialogResult.OK)
             {
-                IrininFileDialog = Path.GetFileName(ofd.FileName);
-                openFileDialog = ofd.FileName;
-                label3.Text = "配置文件：" + IrininFileDialog;//文件名      
-                this.CodeFormat.Text = INIFILE.Profile.LoadProfilefile(openFileDialog, "IR_SETTING", "CodeFormat");
-                this.Header_Code.Text = INIFILE.Profile.LoadProfilefile(openFileDialog, "IR_SETTING", "HEADER_CODE");
+                iriniFileName = Path.GetFileName(ofd.FileName);
+                iriniPath = ofd.FileName;
+                label3.Text = "配置文件：" + iriniFileName;//文件名      
+                this.CodeFormat.Text = INIFILE.Profile.LoadProfilefile(iriniPath, "IR_SETTING", "CodeFormat");
+                this.Header_Code.Text = INIFILE.Profile.LoadProfilefile(iriniPath, "IR_SETTING", "HEADER_CODE");
                 // TextChanged on Header_Code fires only when the text actually changes. Calling
                 // this directly recomputes the split even when the loaded header matches the
                 // current text. Changing CodeFormat alone does not rerun the split.
@@ -83,7 +83,7 @@ namespace SuperSerialTools
             // Only the first comma field is the IR code. The save handler writes the POWER entry
             // as "0x14,X,Y", where X and Y are the button's position, so "0x14,12,104" sends
             // "0x14", which becomes "14".
-            string Code = INIFILE.Profile.LoadProfilefile(openFileDialog, "IR_CODE", KEY);
+            string Code = INIFILE.Profile.LoadProfilefile(iriniPath, "IR_CODE", KEY);
             string[] CodeArray = Code.Split(',');
             IR_Romote_Send_Command(CodeArray[0]);
         }
@@ -466,12 +466,12 @@ namespace SuperSerialTools
             }
             else
             {
-                INIFILE.Profile.SaveProfilefile(openFileDialog, "IR_SETTING", "CodeFormat", this.CodeFormat.Text);
-                INIFILE.Profile.SaveProfilefile(openFileDialog, "IR_SETTING", "HEADER_CODE", this.Header_Code.Text);
-                Console.WriteLine(openFileDialog);
+                INIFILE.Profile.SaveProfilefile(iriniPath, "IR_SETTING", "CodeFormat", this.CodeFormat.Text);
+                INIFILE.Profile.SaveProfilefile(iriniPath, "IR_SETTING", "HEADER_CODE", this.Header_Code.Text);
+                Console.WriteLine(iriniPath);
                 // The POWER code is written as the fixed "0x14", not taken from the file or the
                 // text boxes.
-                INIFILE.Profile.SaveProfilefile(openFileDialog, "IR_CODE", "POWER", "0x14," + POWER.Location.X.ToString() + "," + POWER.Location.Y.ToString());
+                INIFILE.Profile.SaveProfilefile(iriniPath, "IR_CODE", "POWER", "0x14," + POWER.Location.X.ToString() + "," + POWER.Location.Y.ToString());
             }
         }
 

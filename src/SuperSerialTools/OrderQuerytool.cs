@@ -30,8 +30,8 @@ namespace SuperSerialTools
 
         public void Query_tool_Click(object sender, EventArgs e)
         {
-            string connectionstring = null;
-            string SqlData = null;
+            string selectCommandText = null;
+            string connectionString = null;
 
             //订单查询数据库选择
             switch (Database_comboBox.Text)
@@ -39,18 +39,18 @@ namespace SuperSerialTools
                 // The cases must match the combo item text exactly. Any other text falls to the
                 // default, which uses the same settings as 个人云.
                 case "阿里云":
-                    SqlData = "server=cloudhost.example;user=clouduser;pwd=YOUR_PASSWORD;Database=cloud_db";
+                    connectionString = "server=cloudhost.example;user=clouduser;pwd=YOUR_PASSWORD;Database=cloud_db";
                     break;
                 case "个人云":
-                    SqlData = "server=personal.example;user=sa;pwd=YOUR_PASSWORD;Database=Order-management";
+                    connectionString = "server=personal.example;user=sa;pwd=YOUR_PASSWORD;Database=Order-management";
                     break;
                 default:
-                    SqlData = "server=personal.example;user=sa;pwd=YOUR_PASSWORD;Database=Order-management";
+                    connectionString = "server=personal.example;user=sa;pwd=YOUR_PASSWORD;Database=Order-management";
                     break;
             }
 
 
-            con = Database.CreateConnection(SqlData);
+            con = Database.CreateConnection(connectionString);
             try
             {
                 // A failed open shows one generic message and leaves the list unchanged. The
@@ -88,8 +88,8 @@ namespace SuperSerialTools
             this.listViewOrder_managementInfo.Columns.Add("orderdate", "orderdate", 120);
             StringBuilder builder = new StringBuilder("select * from sample_management ");   
             // The query lists newest records first, ordered by ID descending.
-            connectionstring = builder + " ORDER BY ID desc";           
-            SqlDataAdapter adapter = new SqlDataAdapter(connectionstring, con);
+            selectCommandText = builder + " ORDER BY ID desc";           
+            SqlDataAdapter adapter = new SqlDataAdapter(selectCommandText, con);
             dtReader = adapter.SelectCommand.ExecuteReader();
             while (dtReader.Read())
             {
@@ -148,8 +148,8 @@ namespace SuperSerialTools
         }
         private void button1_Click(object sender, EventArgs e)
         {
-            string connectionstring = null;
-            string SqlData = null;
+            string tableName = null;
+            string connectionString = null;
             if (国家区域名称.Text == string.Empty)
             {
                 MessageBox.Show("请输入国家/地区", "Error");
@@ -162,10 +162,10 @@ namespace SuperSerialTools
                 switch (WebOS_WEE.Text)
                 {
                     case "1.WEE 1.0":
-                        connectionstring = "areaoption";
+                        tableName = "areaoption";
                         break;
                     case "2.WEE 2.0":
-                        connectionstring = "areaoption_wee2";
+                        tableName = "areaoption_wee2";
                         break;
                     default:
                         MessageBox.Show("Database_name", "Error");
@@ -178,17 +178,17 @@ namespace SuperSerialTools
                     // The cases must match the combo item text exactly. Any other text falls to
                     // the default.
                     case "阿里云":
-                        SqlData = "server=cloudhost.example;user=clouduser;pwd=YOUR_PASSWORD;Database=cloud_db";
+                        connectionString = "server=cloudhost.example;user=clouduser;pwd=YOUR_PASSWORD;Database=cloud_db";
                         break;
                     case "个人云":
-                        SqlData = "server=personal.example;user=sa;pwd=YOUR_PASSWORD;Database=areaoption";
+                        connectionString = "server=personal.example;user=sa;pwd=YOUR_PASSWORD;Database=areaoption";
                         break;
                     default:
-                        SqlData = "server=personal.example;user=sa;pwd=YOUR_PASSWORD;Database=areaoption";
+                        connectionString = "server=personal.example;user=sa;pwd=YOUR_PASSWORD;Database=areaoption";
                         break;
                 }
 
-                con = Database.CreateConnection(SqlData);
+                con = Database.CreateConnection(connectionString);
             } while (string.IsNullOrEmpty(con.ToString()));
 
             try
@@ -217,7 +217,7 @@ namespace SuperSerialTools
 
             // The table name is appended as text. Only the two fixed names from the switch above
             // can reach this line, because any other choice returns first.
-            StringBuilder builder = new StringBuilder("select * from "+ connectionstring);
+            StringBuilder builder = new StringBuilder("select * from "+ tableName);
             List<string> list = new List<string>();
             SqlDataAdapter adapter;
             // "*" adds no WHERE clause, so every row of the chosen table is listed.
@@ -309,17 +309,17 @@ namespace SuperSerialTools
         }
         public void newswVersion(string softwarename)
         {
-            string version1 = null;
-            string SqlData = null;
+            string storedVersion = null;
+            string connectionString = null;
             // "updater.exe" returns before any database access.
             if (softwarename == "updater.exe")
             {
                 updater();
                 return;
             }
-            SqlData = "server=personal.example;user=sa;pwd=YOUR_PASSWORD;Database=areaoption";
+            connectionString = "server=personal.example;user=sa;pwd=YOUR_PASSWORD;Database=areaoption";
             
-            con = Database.CreateConnection(SqlData);
+            con = Database.CreateConnection(connectionString);
             try
             {
                 con.Open();
@@ -338,32 +338,32 @@ namespace SuperSerialTools
                 // Each of the four parts is padded to five digits, so Major 1, Minor 2, Build 10,
                 // revision 4 gives "00001000020001000004" and a part of more digits cannot
                 // outweigh an earlier part. If several rows match the name, the last one read wins.
-                version1 = dtReader["Major"].ToString().PadLeft(5, '0') + dtReader["Minor"].ToString().PadLeft(5, '0') + dtReader["Build"].ToString().PadLeft(5, '0') + dtReader["revision"].ToString().PadLeft(5, '0');
+                storedVersion = dtReader["Major"].ToString().PadLeft(5, '0') + dtReader["Minor"].ToString().PadLeft(5, '0') + dtReader["Build"].ToString().PadLeft(5, '0') + dtReader["revision"].ToString().PadLeft(5, '0');
             }
             dtReader.Close();
             con.Close();
             // No row for this program: there is no newer version to offer.
-            if (version1 == null)
+            if (storedVersion == null)
             {
                 return;
             }
-            decimal version2 = decimal.Parse(version1);
+            decimal stored = decimal.Parse(storedVersion);
 
             string version = softwareVersion.Replace('.', ' ');
-            string[] Array = version.Split(' ');
+            string[] parts = version.Split(' ');
             version = "";
-            for (int i = 0; i < Array.Length; i++)
+            for (int i = 0; i < parts.Length; i++)
             {
-                version = version.Insert(version.Length, Array[i].PadLeft(5, '0'));
+                version = version.Insert(version.Length, parts[i].PadLeft(5, '0'));
             }
-            decimal version3 = decimal.Parse(version);
+            decimal current = decimal.Parse(version);
 
             // The update form opens only when the stored number is strictly greater. An equal or
             // smaller number does nothing.
-            if (version2 > version3)
+            if (stored > current)
             {
-            upload xin = new upload();
-            xin.Show();
+            upload updateForm = new upload();
+            updateForm.Show();
             }
         }
 
@@ -415,8 +415,8 @@ namespace SuperSerialTools
         private void Database_comboBox_SelectedIndexChanged_load(object sender, EventArgs e)
         {
             // "1" maps to 阿里云. Anything else, including a missing value, maps to 个人云.
-            string userName = INIFILE.Profile.LoadProfile("datafile.ini", "Database", "DatabaseOption");
-            switch (userName)
+            string databaseOption = INIFILE.Profile.LoadProfile("datafile.ini", "Database", "DatabaseOption");
+            switch (databaseOption)
             {
                 case "1":
                     Database_comboBox.Text = "阿里云";
@@ -431,25 +431,25 @@ namespace SuperSerialTools
         }
         private void Querytool_Closed(object sender, FormClosedEventArgs e)
         {
-            string Database = null;
+            string databaseOption = null;
 
             //订单查询数据库选择
             switch (Database_comboBox.Text)
             {
                 case "阿里云":
-                    Database = "1";
+                    databaseOption = "1";
                     break;
                 case "个人云":
-                    Database = "2";
+                    databaseOption = "2";
                     break;
                 default:
                     // Unknown text is saved as "0", which loads back as 个人云.
-                    Database = "0";
+                    databaseOption = "0";
                     break;
             }
 
             // Saving on close lets the next start restore the chosen server.
-            INIFILE.Profile.SaveProfile("datafile.ini", "Database", "DatabaseOption", Database);
+            INIFILE.Profile.SaveProfile("datafile.ini", "Database", "DatabaseOption", databaseOption);
         }
     }
 }

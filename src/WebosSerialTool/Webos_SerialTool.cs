@@ -1964,33 +1964,33 @@ namespace WebosSerialTool
         /// </summary>
         private void Model_Name_Build_Click(object sender, EventArgs e)
         {
-            string m = Model_Name.Text.Trim();
-            if (m == string.Empty)
+            string modelName = Model_Name.Text.Trim();
+            if (modelName == string.Empty)
             {
                 MessageBox.Show("请填入内容!");
             }
             else
-                if (m.Length > 16)
+                if (modelName.Length > 16)
                 {
                     MessageBox.Show("太长了，请确认后重新输入！");
                     Model_Name.ForeColor = Color.Red;
                 }
                 else
                 {
-                    byte[] arr = new byte[m.Length + 5];
+                    byte[] arr = new byte[modelName.Length + 5];
                     arr[0] = 0xa0;
-                    arr[1] = GetLength(m);
+                    arr[1] = GetLength(modelName);
                     arr[2] = 0x73;
                     arr[3] = 0x62;
                     // Encoding.Default is the ANSI code page, not the ASCII that Model_Name_Send
-                    // uses. Only m.Length bytes are copied, so a name with characters that take
-                    // several bytes loses its tail.
-                    byte[] ModelName_inChar = Encoding.Default.GetBytes(m);      //转换为ASCII码
-                    Array.Copy(ModelName_inChar, 0, arr, 4, m.Length);
-                    arr[m.Length + 4] = T_Enter;
+                    // uses. Only modelName.Length bytes are copied, so a name with characters that
+                    // take several bytes loses its tail.
+                    byte[] ModelName_inChar = Encoding.Default.GetBytes(modelName);      //转换为ASCII码
+                    Array.Copy(ModelName_inChar, 0, arr, 4, modelName.Length);
+                    arr[modelName.Length + 4] = T_Enter;
                     try
                     {
-                        File.WriteAllBytes(Application.StartupPath + "\\ModelName_" + m + ".bin", arr);
+                        File.WriteAllBytes(Application.StartupPath + "\\ModelName_" + modelName + ".bin", arr);
                         Model_Name.ForeColor = Color.Black;
                         MessageBox.Show("创建成功 ");
                     }
@@ -2074,23 +2074,23 @@ namespace WebosSerialTool
                 {
                     con.Open();
                     StringBuilder sb = new StringBuilder("select * from areaoption");
-                    List<string> m = new List<string>();
+                    List<string> whereFilters = new List<string>();
 
                     // A text of only spaces passes the empty test above but adds no filter here.
                     // The query then returns the whole table, and its last row's code is shown.
                     if (国家OR地区.Text.Trim().Length > 0)
                     {
-                        m.Add(" Country_cn = @area");
-                        m.Add(" Dest_Market = @area");
+                        whereFilters.Add(" Country_cn = @area");
+                        whereFilters.Add(" Dest_Market = @area");
                     }
                     SqlDataReader dr;
-                    if (m.Count > 0)
+                    if (whereFilters.Count > 0)
                     {
-                        string where = string.Join(" or ", m.ToArray());
+                        string where = string.Join(" or ", whereFilters.ToArray());
                         sb.Append(" where " + where);
                     }
                     var adapter = new SqlDataAdapter(sb.ToString(), con);
-                    if (m.Count > 0)
+                    if (whereFilters.Count > 0)
                     {
                         adapter.SelectCommand.Parameters.AddWithValue("@area", 国家OR地区.Text.Trim());
                     }
@@ -2111,7 +2111,7 @@ namespace WebosSerialTool
         private void GET_date_Click(object sender, System.EventArgs e)
         {
 
-            string T = "Tool_option";
+            string TableName = "Tool_option";
             SqlConnection con = Sql_Database.Database.CreateConnection(SuperSerialTools.SerialTools.frm1.Get_ConString(Databasename));
             if (!Server_Connection_Status("http://cloud.server.example:9999"))
             {
@@ -2121,23 +2121,23 @@ namespace WebosSerialTool
             {
 
                 con.Open();
-                StringBuilder sb = new StringBuilder("select * from " + T);
-                List<string> m = new List<string>();
+                StringBuilder sb = new StringBuilder("select * from " + TableName);
+                List<string> whereFilters = new List<string>();
                 // A filter is added only for a non-blank serial number; the parameter then gets
                 // the untrimmed text. With a blank number the query has no filter, and the last
                 // row of the whole table wins.
                 if (Serial_Number.Text.Trim().Length > 0)
                 {
-                    m.Add(" Serial_Number = @sn");
+                    whereFilters.Add(" Serial_Number = @sn");
                 }
                 SqlDataReader dr;
-                if (m.Count > 0)
+                if (whereFilters.Count > 0)
                 {
-                    string where = string.Join(" or ", m.ToArray());
+                    string where = string.Join(" or ", whereFilters.ToArray());
                     sb.Append(" where " + where);
                 }
                 var adapter = new SqlDataAdapter(sb.ToString(), con);
-                if (m.Count > 0)
+                if (whereFilters.Count > 0)
                 {
                     adapter.SelectCommand.Parameters.AddWithValue("@sn", Serial_Number.Text);
                 }
@@ -2158,40 +2158,40 @@ namespace WebosSerialTool
         private void btnSaveTool_option_Click(object sender, EventArgs e)
         {
             GET_date_Click(sender,e);
-            string T = "Tool_option";
+            string TableName = "Tool_option";
             if (data_TableName == "SKJY107") 
             {
-                T = "Tool_option_sample";
+                TableName = "Tool_option_sample";
             } 
             // This local hides the field of the same name.
-            string selectCommandText = "select * from "+T ;
+            string selectCommandText = "select * from "+TableName ;
             SqlConnection sqlCon = Sql_Database.Database.CreateConnection(SuperSerialTools.SerialTools.frm1.Get_ConString(Databasename));
             try
             {
                 sqlCon.Open();
             }
-            catch (Exception m)
+            catch (Exception ex)
             {
-                MessageBox.Show("网络不通！" + m.Message, "Error");
+                MessageBox.Show("网络不通！" + ex.Message, "Error");
                 return;
             }
             SqlDataAdapter Oda_data = new SqlDataAdapter(selectCommandText, sqlCon);
-            SqlCommandBuilder scbInventory = new SqlCommandBuilder(Oda_data);
+            SqlCommandBuilder builder = new SqlCommandBuilder(Oda_data);
             DataSet data = new DataSet();
             // The whole table is loaded so that its row count can serve as the new ID and so that
             // SqlCommandBuilder has a schema for the insert. A pooled connection to a server that
             // has since gone away opens without error and fails here instead.
             try
             {
-                Oda_data.Fill(data,T);
+                Oda_data.Fill(data,TableName);
             }
-            catch (Exception m)
+            catch (Exception ex)
             {
                 sqlCon.Close();
-                MessageBox.Show("网络不通！" + m.Message, "Error");
+                MessageBox.Show("网络不通！" + ex.Message, "Error");
                 return;
             }
-            DataRow row = data.Tables[T].NewRow();//加载新行
+            DataRow row = data.Tables[TableName].NewRow();//加载新行
             row["SO_NUM"] = SOTable.Text;
             row["Resolution"] = Vby1LVDS.Text;
             row["Tool_option1"] = Tool_option1.Text;
@@ -2219,18 +2219,18 @@ namespace WebosSerialTool
             row["ManufacturerName"] = ManufacturerNametext.Text;
             row["pakVersion"] = pakVersiontext.Text;
             // For example, with 42 rows loaded the new row gets ID 42.
-            row["ID"] = data.Tables[T].Rows.Count;
-            data.Tables[T].Rows.Add(row);
+            row["ID"] = data.Tables[TableName].Rows.Count;
+            data.Tables[TableName].Rows.Add(row);
             try
             {
-                Oda_data.Update(data, T);
+                Oda_data.Update(data, TableName);
                 MessageBox.Show("保存成功!", "提示", MessageBoxButtons.OK);
             }
-            catch (SqlException m)
+            catch (SqlException ex)
             {
                 Tips.Text = "数据已存在，即将更新";
                 btnSavedata_Click(sender, e);
-                MessageBox.Show("数据已存在！" + m.Message, "注意");
+                MessageBox.Show("数据已存在！" + ex.Message, "注意");
             }
             sqlCon.Close();
         }
@@ -2243,71 +2243,71 @@ namespace WebosSerialTool
         private void btnSavedata_Click(object sender, System.EventArgs e)
         {
             SqlConnection sqlCon = Sql_Database.Database.CreateConnection(SuperSerialTools.SerialTools.frm1.Get_ConString(Databasename));
-            string TP = "Tool_option";
+            string TableName = "Tool_option";
             if (data_TableName == "SKJY107")
             {
-                TP = "Tool_option_sample";
+                TableName = "Tool_option_sample";
             }
             try
             {
                 sqlCon.Open();
             }
-            catch(Exception m)
+            catch(Exception ex)
             {
-                MessageBox.Show("网络不通！"+m.Message,"Error");
+                MessageBox.Show("网络不通！"+ex.Message,"Error");
                 return;
             }
-            selectCommandText = "select * from " + TP + " where Serial_Number=@sn";
+            selectCommandText = "select * from " + TableName + " where Serial_Number=@sn";
             SqlDataAdapter Oda_data = new SqlDataAdapter(selectCommandText, sqlCon);
             Oda_data.SelectCommand.Parameters.AddWithValue("@sn", Serial_Number.Text);
-            SqlCommandBuilder scbInventory = new SqlCommandBuilder(Oda_data);
+            SqlCommandBuilder builder = new SqlCommandBuilder(Oda_data);
             DataSet data = new DataSet();
             try
             {
-                Oda_data.Fill(data, TP);
-                data.Tables[TP].Rows[0]["SO_NUM"] = SOTable.Text;
-                data.Tables[TP].Rows[0]["Resolution"] = Vby1LVDS.Text;
-                data.Tables[TP].Rows[0]["Tool_option1"] = Tool_option1.Text;
-                data.Tables[TP].Rows[0]["Tool_option2"] = Tool_option2.Text;
-                data.Tables[TP].Rows[0]["Tool_option3"] = Tool_option3.Text;
-                data.Tables[TP].Rows[0]["Tool_option4"] = Tool_option4.Text;
-                data.Tables[TP].Rows[0]["Tool_option5"] = Tool_option5.Text;
-                data.Tables[TP].Rows[0]["Tool_option6"] = Tool_option6.Text;
+                Oda_data.Fill(data, TableName);
+                data.Tables[TableName].Rows[0]["SO_NUM"] = SOTable.Text;
+                data.Tables[TableName].Rows[0]["Resolution"] = Vby1LVDS.Text;
+                data.Tables[TableName].Rows[0]["Tool_option1"] = Tool_option1.Text;
+                data.Tables[TableName].Rows[0]["Tool_option2"] = Tool_option2.Text;
+                data.Tables[TableName].Rows[0]["Tool_option3"] = Tool_option3.Text;
+                data.Tables[TableName].Rows[0]["Tool_option4"] = Tool_option4.Text;
+                data.Tables[TableName].Rows[0]["Tool_option5"] = Tool_option5.Text;
+                data.Tables[TableName].Rows[0]["Tool_option6"] = Tool_option6.Text;
                 #region WhiteBalance
-                data.Tables[TP].Rows[0]["MediumRedGain"] = MediumRedGain.Text;
-                data.Tables[TP].Rows[0]["WarmRedGain"] = WarmRedGain.Text;
-                data.Tables[TP].Rows[0]["CoolRedGain"] = CoolRedGain.Text;
-                data.Tables[TP].Rows[0]["MediumGreenGain"] = MediumGreenGain.Text;
-                data.Tables[TP].Rows[0]["WarmGreenGain"] = WarmGreenGain.Text;
-                data.Tables[TP].Rows[0]["CoolGreenGain"] = CoolGreenGain.Text;
-                data.Tables[TP].Rows[0]["MediumBlueGain"] = MediumBlueGain.Text;
-                data.Tables[TP].Rows[0]["WarmBlueGain"] = WarmBlueGain.Text;
-                data.Tables[TP].Rows[0]["CoolBlueGain"] = CoolBlueGain.Text;
+                data.Tables[TableName].Rows[0]["MediumRedGain"] = MediumRedGain.Text;
+                data.Tables[TableName].Rows[0]["WarmRedGain"] = WarmRedGain.Text;
+                data.Tables[TableName].Rows[0]["CoolRedGain"] = CoolRedGain.Text;
+                data.Tables[TableName].Rows[0]["MediumGreenGain"] = MediumGreenGain.Text;
+                data.Tables[TableName].Rows[0]["WarmGreenGain"] = WarmGreenGain.Text;
+                data.Tables[TableName].Rows[0]["CoolGreenGain"] = CoolGreenGain.Text;
+                data.Tables[TableName].Rows[0]["MediumBlueGain"] = MediumBlueGain.Text;
+                data.Tables[TableName].Rows[0]["WarmBlueGain"] = WarmBlueGain.Text;
+                data.Tables[TableName].Rows[0]["CoolBlueGain"] = CoolBlueGain.Text;
                 #endregion
-                data.Tables[TP].Rows[0]["Tool_CRC"] = Tool_CRC.Text;
-                data.Tables[TP].Rows[0]["Model_Name"] = Model_Name.Text;
-                data.Tables[TP].Rows[0]["Area_Option"] = Area_Option.Text;
-                data.Tables[TP].Rows[0]["BrandName"] = BrandNametext.Text;
-                data.Tables[TP].Rows[0]["ManufacturerName"] = ManufacturerNametext.Text;
-                data.Tables[TP].Rows[0]["pakVersion"] = pakVersiontext.Text;
-                Oda_data.Update(data, TP);
+                data.Tables[TableName].Rows[0]["Tool_CRC"] = Tool_CRC.Text;
+                data.Tables[TableName].Rows[0]["Model_Name"] = Model_Name.Text;
+                data.Tables[TableName].Rows[0]["Area_Option"] = Area_Option.Text;
+                data.Tables[TableName].Rows[0]["BrandName"] = BrandNametext.Text;
+                data.Tables[TableName].Rows[0]["ManufacturerName"] = ManufacturerNametext.Text;
+                data.Tables[TableName].Rows[0]["pakVersion"] = pakVersiontext.Text;
+                Oda_data.Update(data, TableName);
                 sqlCon.Close();
                 Tips.Text = "数据更新成功";
             }
-            catch(Exception m)
+            catch(Exception ex)
             {
                 sqlCon.Close();
-                MessageBox.Show(m.Message);
+                MessageBox.Show(ex.Message);
             }
         }
 
         /// <summary>
-        /// Loads row ID qqNumber from the option table into the form. Rows[0] throws when no row
-        /// has that ID.
+        /// Loads the row with this ID from the option table into the form. Rows[0] throws when no
+        /// row has that ID.
         /// </summary>
-        public void EditContactForm(string qqNumber)
+        public void LoadOptionRow(string id)
         {
-            tempNumber = qqNumber;
+            tempNumber = id;
             selectCommandText = "select * from option where ID='" + tempNumber + "'";
             DataSet data = Sql_Database.Database.CreateDataSet(selectCommandText, Databasename);
             Tool_option1.Text = data.Tables["option"].Rows[0]["Tool_option1"].ToString();
@@ -2334,7 +2334,7 @@ namespace WebosSerialTool
         private void editer_Click(object sender, System.EventArgs e)
         {
             // Always loads ID 1.
-            EditContactForm("1");
+            LoadOptionRow("1");
         }
         #region  十六进制转ASCII
         //十六进制转10进制
@@ -2419,81 +2419,81 @@ namespace WebosSerialTool
         #region key path
         private void MACpath_Click(object sender, EventArgs e)
         {
-            string CI_fileName = null;
+            string fileName = null;
             OpenFileDialog dialog = new OpenFileDialog();
             dialog.Filter = "KEY(*.pak,*.bin,*.dat)|*.pak;*.bin;*.dat|All(*.*)|*.*";
             if (dialog.ShowDialog() == DialogResult.OK)
             {
-                CI_fileName = dialog.FileName;
+                fileName = dialog.FileName;
             }
-            CI_fileName = GetFileNameFromPath(CI_fileName);
-            MAC_KEY.Text = CI_fileName;
+            fileName = GetFileNameFromPath(fileName);
+            MAC_KEY.Text = fileName;
         }
         private void widevinepath_Click(object sender, EventArgs e)
         {
-            string CI_fileName = null;
+            string fileName = null;
             OpenFileDialog dialog = new OpenFileDialog();
             dialog.Filter = "KEY(*.pak,*.bin,*.dat)|*.pak;*.bin;*.dat|All(*.*)|*.*";
             if (dialog.ShowDialog() == DialogResult.OK)
             {
-                CI_fileName = dialog.FileName;
+                fileName = dialog.FileName;
             }
-            CI_fileName = GetFileNameFromPath(CI_fileName);
-            widevinekey.Text = CI_fileName;
+            fileName = GetFileNameFromPath(fileName);
+            widevinekey.Text = fileName;
         }
 
         private void ESN_Numpath_Click(object sender, EventArgs e)
         {
-            string CI_fileName = null;
+            string fileName = null;
             OpenFileDialog dialog = new OpenFileDialog();
             dialog.Filter = "KEY(*.pak,*.bin,*.dat)|*.pak;*.bin;*.dat|All(*.*)|*.*";
             if (dialog.ShowDialog() == DialogResult.OK)
             {
-                CI_fileName = dialog.FileName;
+                fileName = dialog.FileName;
             }
-            CI_fileName = GetFileNameFromPath(CI_fileName);
-            ESN_Numkey.Text = CI_fileName;
+            fileName = GetFileNameFromPath(fileName);
+            ESN_Numkey.Text = fileName;
         }
 
         private void HDCP2path_Click(object sender, EventArgs e)
         {
-            string CI_fileName = null;
+            string fileName = null;
             OpenFileDialog dialog = new OpenFileDialog();
             dialog.Filter = "KEY(*.pak,*.bin,*.dat)|*.pak;*.bin;*.dat|All(*.*)|*.*";
             if (dialog.ShowDialog() == DialogResult.OK)
             {
-                CI_fileName = dialog.FileName;
+                fileName = dialog.FileName;
             }
-            CI_fileName = GetFileNameFromPath(CI_fileName);
-            HDCP2key.Text = CI_fileName;
+            fileName = GetFileNameFromPath(fileName);
+            HDCP2key.Text = fileName;
 
         }
 
         private void CI_APpath_Click(object sender, EventArgs e)
         {
-            string CI_fileName = null;
+            string fileName = null;
             OpenFileDialog dialog = new OpenFileDialog();
             dialog.Filter = "KEY(*.pak,*.bin,*.dat)|*.pak;*.bin;*.dat|All(*.*)|*.*";
             if (dialog.ShowDialog() == DialogResult.OK)
             {
-                CI_fileName = dialog.FileName;
+                fileName = dialog.FileName;
             }
-            CI_fileName = GetFileNameFromPath(CI_fileName);
-            CI_APkey.Text = CI_fileName;
+            fileName = GetFileNameFromPath(fileName);
+            CI_APkey.Text = fileName;
 
         }
 
         private void CI_ECP_APpath_Click(object sender, EventArgs e)
         {
-            string CI_fileName = null;
+            string fileName = null;
             OpenFileDialog dialog = new OpenFileDialog();
             dialog.Filter = "KEY(*.pak,*.bin,*.dat)|*.pak;*.bin;*.dat|All(*.*)|*.*";
             if (dialog.ShowDialog() == DialogResult.OK)
             {
-                CI_fileName = dialog.FileName;
+                fileName = dialog.FileName;
             }
-            CI_fileName = GetFileNameFromPath(CI_fileName);
-            CI_ECP_APkey.Text = CI_fileName;
+            fileName = GetFileNameFromPath(fileName);
+            CI_ECP_APkey.Text = fileName;
         }
         #endregion
         #region ttl
@@ -2504,14 +2504,14 @@ namespace WebosSerialTool
         /// </summary>
         private void INFO_Click(object sender, EventArgs e)
         {
-            string[] TP = GetArea_Option(sender, e);
-            TP[0] = hextostring(TP[0]);
+            string[] TTLcommand = GetArea_Option(sender, e);
+            TTLcommand[0] = hextostring(TTLcommand[0]);
             if (ttlReceive.Text == string.Empty)
             {
                 ttlReceive.Text += newlinespace;
             }
-            ttlReceive.Text += "sendln\"" + TP[0] + "\"" + newlinespace;
-            ttlReceive.Text = ttlReceive.Text + "wait 'h 01 OK" + TP[1] + "x'" + newlinespace;
+            ttlReceive.Text += "sendln\"" + TTLcommand[0] + "\"" + newlinespace;
+            ttlReceive.Text = ttlReceive.Text + "wait 'h 01 OK" + TTLcommand[1] + "x'" + newlinespace;
             ttlReceive.Text += "mpause 3" + newlinespace + newlinespace;
             ttlReceive.Text += "sendln 'production_test\\" + label_SN.Text + "\\MODEL_NAME\\" + ModelNamebin.Text + "' 1" + newlinespace;
             ttlReceive.Text += "mpause 1" + newlinespace + newlinespace;
@@ -2526,12 +2526,12 @@ namespace WebosSerialTool
         /// </summary>
         private string[] GetArea_Option(object sender, EventArgs e)
         {
-            string[] TEST = new string[2];
+            string[] TTLcommand = new string[2];
             // PANEL（48）-》区域码0-425 00 01 AE (4bit)
             if (Area_Option.Text == string.Empty)
             {
                 MessageBox.Show("请输入区域码", "区域码为空", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return TEST;
+                return TTLcommand;
             }
             string tempDataCmd = "";
             string All_Data = "41 48 20 30 30 20 Data01 Data02 20 Data11 Data12";
@@ -2566,17 +2566,17 @@ namespace WebosSerialTool
                         break;
                 }
             }
-            TEST[0] = All_Data;
-            string T = System.Convert.ToString(Convert.ToInt64(Area_Option.Text), 16);
-            if (T.Length < 5)
+            TTLcommand[0] = All_Data;
+            string hexValue = System.Convert.ToString(Convert.ToInt64(Area_Option.Text), 16);
+            if (hexValue.Length < 5)
             {
-                for (int j = T.Length; j < 4; j++)
+                for (int j = hexValue.Length; j < 4; j++)
                 {
-                    T = T.Insert(0, "0");
+                    hexValue = hexValue.Insert(0, "0");
                 }
             }
-            TEST[1] = T;
-            return TEST;
+            TTLcommand[1] = hexValue;
+            return TTLcommand;
         }
 
         /// <summary>
@@ -2592,29 +2592,29 @@ namespace WebosSerialTool
             {
                 ttlReceive.Text += newlinespace;
             }
-            string[] TEST = Tool_Command("42", Tool_option1.Text);
-            ttlReceive.Text += "sendln\"" + TEST[0] + "\"" + newlinespace;
-            ttlReceive.Text = ttlReceive.Text + "wait 'b 01 OK" + TEST[1] + "x'" + newlinespace;
+            string[] ttlcommand = Tool_Command("42", Tool_option1.Text);
+            ttlReceive.Text += "sendln\"" + ttlcommand[0] + "\"" + newlinespace;
+            ttlReceive.Text = ttlReceive.Text + "wait 'b 01 OK" + ttlcommand[1] + "x'" + newlinespace;
             ttlReceive.Text += "mpause 500" + newlinespace + newlinespace;
-            TEST = Tool_Command("43", Tool_option2.Text);
-            ttlReceive.Text += "sendln\"" + TEST[0] + "\"" + newlinespace;
-            ttlReceive.Text = ttlReceive.Text + "wait 'c 01 OK" + TEST[1] + "x'" + newlinespace;
+            ttlcommand = Tool_Command("43", Tool_option2.Text);
+            ttlReceive.Text += "sendln\"" + ttlcommand[0] + "\"" + newlinespace;
+            ttlReceive.Text = ttlReceive.Text + "wait 'c 01 OK" + ttlcommand[1] + "x'" + newlinespace;
             ttlReceive.Text += "mpause 500" + newlinespace + newlinespace;
-            TEST = Tool_Command("46", Tool_option3.Text);
-            ttlReceive.Text += "sendln\"" + TEST[0] + "\"" + newlinespace;
-            ttlReceive.Text = ttlReceive.Text + "wait 'f 01 OK" + TEST[1] + "x'" + newlinespace;
+            ttlcommand = Tool_Command("46", Tool_option3.Text);
+            ttlReceive.Text += "sendln\"" + ttlcommand[0] + "\"" + newlinespace;
+            ttlReceive.Text = ttlReceive.Text + "wait 'f 01 OK" + ttlcommand[1] + "x'" + newlinespace;
             ttlReceive.Text += "mpause 500" + newlinespace + newlinespace;
-            TEST = Tool_Command("47", Tool_option4.Text);
-            ttlReceive.Text += "sendln\"" + TEST[0] + "\"" + newlinespace;
-            ttlReceive.Text = ttlReceive.Text + "wait 'g 01 OK" + TEST[1] + "x'" + newlinespace;
+            ttlcommand = Tool_Command("47", Tool_option4.Text);
+            ttlReceive.Text += "sendln\"" + ttlcommand[0] + "\"" + newlinespace;
+            ttlReceive.Text = ttlReceive.Text + "wait 'g 01 OK" + ttlcommand[1] + "x'" + newlinespace;
             ttlReceive.Text += "mpause 500" + newlinespace + newlinespace;
-            TEST = Tool_Command("4a", Tool_option5.Text);
-            ttlReceive.Text += "sendln\"" + TEST[0] + "\"" + newlinespace;
-            ttlReceive.Text = ttlReceive.Text + "wait 'j 01 OK" + TEST[1] + "x'" + newlinespace;
+            ttlcommand = Tool_Command("4a", Tool_option5.Text);
+            ttlReceive.Text += "sendln\"" + ttlcommand[0] + "\"" + newlinespace;
+            ttlReceive.Text = ttlReceive.Text + "wait 'j 01 OK" + ttlcommand[1] + "x'" + newlinespace;
             ttlReceive.Text += "mpause 500" + newlinespace + newlinespace;
-            TEST = Tool_Command("50", Tool_option6.Text);
-            ttlReceive.Text += "sendln\"" + TEST[0] + "\"" + newlinespace;
-            ttlReceive.Text = ttlReceive.Text + "wait 'p 01 OK" + TEST[1] + "x'" + newlinespace;
+            ttlcommand = Tool_Command("50", Tool_option6.Text);
+            ttlReceive.Text += "sendln\"" + ttlcommand[0] + "\"" + newlinespace;
+            ttlReceive.Text = ttlReceive.Text + "wait 'p 01 OK" + ttlcommand[1] + "x'" + newlinespace;
             ttlReceive.Text += "mpause 500" + newlinespace + newlinespace;
         }
 
@@ -2739,14 +2739,14 @@ namespace WebosSerialTool
 
         /// <summary>
         /// Script counterpart of Tool_Send_Command. It builds the same ten-digit frame without the
-        /// trailing 0D and turns it into text with hextostring for a sendln line. TEST[1] is the
+        /// trailing 0D and turns it into text with hextostring for a sendln line. TTLcommand[1] is the
         /// raw value in hex, padded to at least four digits, and forms the expected reply; 1234
         /// gives 04d2.
         /// </summary>
         public string[] Tool_Command(string command, string Data)
         {
             string tempDataCmd;
-            string[] TEST = new string[2];
+            string[] TTLcommand = new string[2];
             //01-5a内有效，toolOption只有8个bit，固取32位；10 AA BB CC DD EE FF 0D
             string OutputStr = "41 command 20 Data01 Data02 20 Data11 Data12 20 Data21 Data22 20 Data31 Data32 20 Data41 Data42";
             string data = System.Convert.ToString(Convert.ToInt64(Data), 16);
@@ -2798,19 +2798,19 @@ namespace WebosSerialTool
                         break;
                 }
             }
-            TEST[0] = hextostring(OutputStr);
+            TTLcommand[0] = hextostring(OutputStr);
 
-            string T = System.Convert.ToString(Convert.ToInt64(Data), 16);
+            string hexValue = System.Convert.ToString(Convert.ToInt64(Data), 16);
             // Values of five or more hex digits are used without padding.
-            if (T.Length < 5)
+            if (hexValue.Length < 5)
             {
-                for (int j = T.Length; j < 4; j++)
+                for (int j = hexValue.Length; j < 4; j++)
                 {
-                    T = T.Insert(0, "0");
+                    hexValue = hexValue.Insert(0, "0");
                 }
             }
-            TEST[1] = T;
-            return TEST;
+            TTLcommand[1] = hexValue;
+            return TTLcommand;
         }
 
         private void SendKEY_Click(string KEY, string text)
@@ -2870,10 +2870,10 @@ namespace WebosSerialTool
                 {
                     dr = adapter.SelectCommand.ExecuteReader();
                 }
-                catch (Exception m)
+                catch (Exception ex)
                 {
                     con.Close();
-                    MessageBox.Show("查询错误！" + m.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show("查询错误！" + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
                 // With several matching rows, the last one's values remain in the labels.
@@ -2916,17 +2916,17 @@ namespace WebosSerialTool
         
         private void ModelNamepath_Click(object sender, EventArgs e)
         {
-            string CI_fileName = null;
+            string fileName = null;
             OpenFileDialog dialog = new OpenFileDialog();
             dialog.Filter = "KEY(*.pak,*.bin,*.dat)|*.pak;*.bin;*.dat|All(*.*)|*.*";
             if (dialog.ShowDialog() == DialogResult.OK)
             {
-                CI_fileName = dialog.FileName;
+                fileName = dialog.FileName;
             }
-            CI_fileName = GetFileNameFromPath(CI_fileName);
-            ModelNamebin.Text = CI_fileName;
+            fileName = GetFileNameFromPath(fileName);
+            ModelNamebin.Text = fileName;
             // The chosen file name, extension included, also becomes the model name.
-            Model_Name.Text = CI_fileName;
+            Model_Name.Text = fileName;
         }
 
         private void SO_find_Click(object sender, EventArgs e)

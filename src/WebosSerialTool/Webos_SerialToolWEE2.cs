@@ -646,8 +646,8 @@ namespace WebosSerialTool
 
 		private void IrKeyCode_textChanged(object sender, System.EventArgs e)
 		{
-			Regex RegColor = new Regex("^[a-fA-F0-9]*$"); //匹配输入是否是十六进制
-			if(RegColor.IsMatch(IrKeyCode.Text))
+			Regex RegHex = new Regex("^[a-fA-F0-9]*$"); //匹配输入是否是十六进制
+			if(RegHex.IsMatch(IrKeyCode.Text))
 			{
 				IRKEY.Enabled = true;
 				Tips.Text = "";
@@ -1153,15 +1153,15 @@ namespace WebosSerialTool
 			string textStr=Model_Name.Text;
 			byte[] ASCIIValues = Encoding.ASCII.GetBytes(textStr.Trim());
 
-			string ColorString="";
+			string hexData="";
 			for(int i =0;i<ASCIIValues.Length;i++)                
 			{
 				temp=Convert.ToString(ASCIIValues[i],16);
 				// Inserting at i*3 is an append, because every printable ASCII byte gives exactly
 				// two hex digits plus a space.
-				ColorString = ColorString.Insert(i*3,temp+" ");
+				hexData = hexData.Insert(i*3,temp+" ");
 			}
-			Command = Command.Replace("command",ColorString.Trim());
+			Command = Command.Replace("command",hexData.Trim());
 			// Same 132-plus-count rule as GetLength. For an ASCII name without surrounding spaces,
 			// this frame has the same bytes as the file Model_Name_Build writes.
 			Command = Command.Replace("Length",Convert.ToString(132+textStr.Length,16));
@@ -1184,13 +1184,13 @@ namespace WebosSerialTool
 			string Command="A0 Length 73 61 command 0D";
 			string textStr=Serial_Number.Text;
 			byte[] ASCIIValues = Encoding.ASCII.GetBytes(textStr.Trim());
-			string ColorString="";
+			string hexData="";
 			for(int i =0;i<ASCIIValues.Length;i++)                
 			{
 				temp=Convert.ToString(ASCIIValues[i],16);
-				ColorString = ColorString.Insert(i*3,temp+" ");
+				hexData = hexData.Insert(i*3,temp+" ");
 			}
-			Command = Command.Replace("command",ColorString.Trim());
+			Command = Command.Replace("command",hexData.Trim());
 			Command = Command.Replace("Length",Convert.ToString(132+textStr.Length,16));
             SerialTools.frm1.Send_Command(Command);
 		}
@@ -1432,17 +1432,17 @@ namespace WebosSerialTool
             { }
             else
             {
-                string ColorifuString = "4A SetID 20 30 30 20 CommandD1 20 CommandD2 20 CommandD3 20 CommandD4 20 CommandD5 20 CommandD6 0D";
+                string Command = "4A SetID 20 30 30 20 CommandD1 20 CommandD2 20 CommandD3 20 CommandD4 20 CommandD5 20 CommandD6 0D";
 
-                ColorifuString = ColorifuString.Replace("CommandD1", Balance_Command(D1));
-                ColorifuString = ColorifuString.Replace("CommandD2", Balance_Command(D2));
-                ColorifuString = ColorifuString.Replace("CommandD3", Balance_Command(D3));
-                ColorifuString = ColorifuString.Replace("CommandD4", Balance_Command(D4));
-                ColorifuString = ColorifuString.Replace("CommandD5", Balance_Command(D5));
-                ColorifuString = ColorifuString.Replace("CommandD6", Balance_Command(D6));
-                ColorifuString = ColorifuString.Replace("SetID", SetID);
-                Console.WriteLine("Command =  " + ColorifuString);
-                SerialTools.frm1.Send_Command(ColorifuString);
+                Command = Command.Replace("CommandD1", Balance_Command(D1));
+                Command = Command.Replace("CommandD2", Balance_Command(D2));
+                Command = Command.Replace("CommandD3", Balance_Command(D3));
+                Command = Command.Replace("CommandD4", Balance_Command(D4));
+                Command = Command.Replace("CommandD5", Balance_Command(D5));
+                Command = Command.Replace("CommandD6", Balance_Command(D6));
+                Command = Command.Replace("SetID", SetID);
+                Console.WriteLine("Command =  " + Command);
+                SerialTools.frm1.Send_Command(Command);
             }
         }
         //老方案白平衡
@@ -1703,12 +1703,12 @@ namespace WebosSerialTool
         }
 		private void Model_Name_Build_Click(object sender, System.EventArgs e)
 		{
-			string bu = Model_Name.Text.Trim();
-			if(bu == string.Empty)
+			string modelName = Model_Name.Text.Trim();
+			if(modelName == string.Empty)
 			{
 				MessageBox.Show("请填入内容!");
 			}
-			else if(bu.Length>16)
+			else if(modelName.Length>16)
 			{
 				MessageBox.Show("太长了，请确认后重新输入！");
 				Model_Name.ForeColor = Color.Red ;
@@ -1717,20 +1717,20 @@ namespace WebosSerialTool
 			{
 				// The file is the name plus five fixed bytes: A0, the length and 's','b' before
 				// it, and T_Enter after it. Example: "ABC" gives 8 bytes, A0 87 73 62 41 42 43 0D.
-				byte[] file = new byte[bu.Length + 5];
+				byte[] file = new byte[modelName.Length + 5];
 				file[0] = 0xA0;
-                file[1] = GetLength(bu);
+                file[1] = GetLength(modelName);
 				file[2] = (byte)'s';
 				file[3] = (byte)'b';
 
-				byte[] data = System.Text.Encoding.Default.GetBytes(bu);
-				Array.Copy(data,0,file,4,bu.Length);
-				file[bu.Length + 4] = T_Enter;
+				byte[] data = System.Text.Encoding.Default.GetBytes(modelName);
+				Array.Copy(data,0,file,4,modelName.Length);
+				file[modelName.Length + 4] = T_Enter;
 				try
 				{
 					// The model name becomes part of the file name. Characters not allowed in
 					// paths make this throw, which ends in the catch below.
-					File.WriteAllBytes(Application.StartupPath + "\\ModelName_"+bu+".bin",file);
+					File.WriteAllBytes(Application.StartupPath + "\\ModelName_"+modelName+".bin",file);
 					Model_Name.ForeColor = Color.Black ;
 					MessageBox.Show("创建成功 ");
 				}
@@ -2063,9 +2063,9 @@ namespace WebosSerialTool
 		/// Fills the option boxes from row 0 of the "option" table for the given ID. The data set
 		/// must contain a table with that name, and no matching row makes Rows[0] throw.
 		/// </summary>
-		public void EditContactForm(string qqNumber)
+		public void LoadOptionRow(string id)
 		{
-            this.tempNumber = qqNumber;
+            this.tempNumber = id;
 
 			selectCommandText = "select * from option where ID='" + tempNumber + "'";
 
@@ -2095,7 +2095,7 @@ namespace WebosSerialTool
 
 		private void editer_Click(object sender, System.EventArgs e)
 		{
-			EditContactForm("1");			
+			LoadOptionRow("1");			
 		}
 
 		/// <summary>
@@ -2105,13 +2105,13 @@ namespace WebosSerialTool
 		{
 			// Sums digit × 16^position from the right. 'x' counts as 0, so "0x1F" and "1F" both
 			// give 31. An empty string gives 0.
-			int num = 0;
+			int iResult = 0;
 			for(int t = 0, i = hex.Length - 1;t < hex.Length; t++)
 			{
-				num += HexChar2Value(hex.Substring(t, 1)) * (int)Math.Pow(16, i);
+				iResult += HexChar2Value(hex.Substring(t, 1)) * (int)Math.Pow(16, i);
 				i--;
 			}
-			return num;
+			return iResult;
 		}
 		/// <summary>
 		//此函数用于将单类字符串转换为10进制
@@ -2270,16 +2270,16 @@ namespace WebosSerialTool
 		/// </summary>
 		private void INFO_Click(object sender, System.EventArgs e)
 		{
-            string[] Area_Option = GetArea_Option(sender, e);
-			Area_Option[0]=hextostring(Area_Option[0]);
+            string[] TTLcommand = GetArea_Option(sender, e);
+			TTLcommand[0]=hextostring(TTLcommand[0]);
 			if(ttlReceive.Text == string.Empty)
 			{
 				// An empty box first gets a newline and four spaces, so the first line is indented
 				// like every later one.
 				ttlReceive.Text = ttlReceive.Text + newlinespace;
 			}
-			ttlReceive.Text = ttlReceive.Text +"sendln\"" +Area_Option[0]+ "\"" + newlinespace; 
-			ttlReceive.Text = ttlReceive.Text +"wait 'h 01 OK" + Area_Option[1] + "x'" + newlinespace;
+			ttlReceive.Text = ttlReceive.Text +"sendln\"" +TTLcommand[0]+ "\"" + newlinespace; 
+			ttlReceive.Text = ttlReceive.Text +"wait 'h 01 OK" + TTLcommand[1] + "x'" + newlinespace;
 			ttlReceive.Text = ttlReceive.Text +"mpause 3" + newlinespace + newlinespace; 
 			ttlReceive.Text = ttlReceive.Text + "sendln 'production_test\\"+label_SN.Text+"\\MODEL_NAME\\"+ ModelNamebin.Text + "' 1"+ newlinespace; 
 			ttlReceive.Text = ttlReceive.Text + "mpause 1" + newlinespace + newlinespace;	
@@ -2294,12 +2294,12 @@ namespace WebosSerialTool
         {
             // [0] is the area write frame without the trailing 0D. [1] is the value in hex, at
             // least four digits: 291 gives "0123", the digits the ttl wait line expects after OK.
-            string[] Area_Option = new string[2];
+            string[] TTLcommand = new string[2];
             if (this.Area_Option.Text == string.Empty)//为空的时候直接返回
             {
                 System.Windows.Forms.MessageBox.Show("请输入区域码", "区域码为空", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 // With an empty area code both entries stay null.
-                return Area_Option;
+                return TTLcommand;
             }
             string temp = "";
             string REG_BURN_AREA_SET_CMD_Commannd = "41 48 20 30 30 20 Data01 Data02 20 Data11 Data12";
@@ -2332,7 +2332,7 @@ namespace WebosSerialTool
                         break;
                 }
             }
-            Area_Option[0] = REG_BURN_AREA_SET_CMD_Commannd;
+            TTLcommand[0] = REG_BURN_AREA_SET_CMD_Commannd;
             temp = Convert.ToString(Convert.ToInt64(this.Area_Option.Text), 16);
             // Pads to four digits. Values with five or more hex digits are left as they are.
             if (temp.Length < 5)
@@ -2340,8 +2340,8 @@ namespace WebosSerialTool
                 for (int i = temp.Length; i < 4; i++)
                     temp = temp.Insert(0, "0");
             }
-            Area_Option[1] = temp;
-            return Area_Option;
+            TTLcommand[1] = temp;
+            return TTLcommand;
         }
 
 		/// <summary>

@@ -77,8 +77,7 @@ namespace INIFILE
             // BaseDirectory ends with a directory separator, so the file name is appended without
             // adding one. The file therefore sits beside the program, whatever the current working
             // directory is.
-            string str = AppDomain.CurrentDomain.BaseDirectory;
-            _file = new IniFile(str + @"Config.ini");
+            _file = new IniFile(AppDomain.CurrentDomain.BaseDirectory + @"Config.ini");
             G_BAUDRATE = _file.ReadString("CONFIG", "BaudRate", "9600");
             G_DATABITS = _file.ReadString("CONFIG", "DataBits", "8");
             G_STOP = _file.ReadString("CONFIG", "StopBits", "1");
@@ -131,8 +130,7 @@ namespace INIFILE
         /// </summary>
         public static void SaveSerialsttingProfile()
         {
-            string str = AppDomain.CurrentDomain.BaseDirectory;
-            _file = new IniFile(str + @"Config.ini");
+            _file = new IniFile(AppDomain.CurrentDomain.BaseDirectory + @"Config.ini");
             _file.WriteString("CONFIG", "BaudRate", G_BAUDRATE);
             _file.WriteString("CONFIG", "DataBits", G_DATABITS);
             _file.WriteString("CONFIG", "StopBits", G_STOP);
@@ -145,8 +143,7 @@ namespace INIFILE
         /// </summary>
         public static void SaveWhiteBalanceProfile(System.Windows.Forms.Form form)
         {
-            string str = AppDomain.CurrentDomain.BaseDirectory;
-            _file = new IniFile(str + @"WhiteBalance.ini");
+            _file = new IniFile(AppDomain.CurrentDomain.BaseDirectory + @"WhiteBalance.ini");
             string section = "White_Balance";
             foreach (string key in WhiteBalanceKeys)
             {
@@ -160,8 +157,7 @@ namespace INIFILE
         /// </summary>
         public static void LoadWhiteBalanceProfile(System.Windows.Forms.Form form)
         {
-            string str = AppDomain.CurrentDomain.BaseDirectory;
-            _file = new IniFile(str + @"WhiteBalance.ini");
+            _file = new IniFile(AppDomain.CurrentDomain.BaseDirectory + @"WhiteBalance.ini");
             string section = "White_Balance";
             foreach (string key in WhiteBalanceKeys)
             {
@@ -189,8 +185,7 @@ namespace INIFILE
         /// </summary>
         public static void LoadTool_OptionProfile(System.Windows.Forms.Form form)
         {
-            string str = AppDomain.CurrentDomain.BaseDirectory;
-            _file = new IniFile(str + @"Tool_option.ini");
+            _file = new IniFile(AppDomain.CurrentDomain.BaseDirectory + @"Tool_option.ini");
             string section = "Tool_option";
             Box(form, "Tool_option1").Text = _file.ReadString(section, "Tool_option1", "");
             Box(form, "Tool_option2").Text = _file.ReadString(section, "Tool_option2", "");
@@ -212,8 +207,7 @@ namespace INIFILE
         /// </summary>
         public static void LoadIsntatOptionProfile(System.Windows.Forms.Form form)
         {
-            string str = AppDomain.CurrentDomain.BaseDirectory;
-            _file = new IniFile(str + @"Tool_option.ini");
+            _file = new IniFile(AppDomain.CurrentDomain.BaseDirectory + @"Tool_option.ini");
             // Both forms read and write this same section in the same file. A save from either
             // form is what the other form shows on its next load.
             string section = "Isntat Option";
@@ -231,8 +225,7 @@ namespace INIFILE
         /// </summary>
         public static void LoadSerialToolsIsntatOptionProfile()
         {
-            string str = AppDomain.CurrentDomain.BaseDirectory;
-            _file = new IniFile(str + @"Tool_option.ini");
+            _file = new IniFile(AppDomain.CurrentDomain.BaseDirectory + @"Tool_option.ini");
             string section = "Isntat Option";
             SerialTools.frm1.Model_Name.Text = _file.ReadString(section, "Model_Name", "");
             SerialTools.frm1.Serial_Number.Text = _file.ReadString(section, "Serial_Number", "");
@@ -248,8 +241,7 @@ namespace INIFILE
         /// </summary>
         public static void LoadSerialTools_OptionProfile()
         {
-            string str = AppDomain.CurrentDomain.BaseDirectory;
-            _file = new IniFile(str + @"Tool_option.ini");
+            _file = new IniFile(AppDomain.CurrentDomain.BaseDirectory + @"Tool_option.ini");
             string section = "Tool_option";
             SerialTools.frm1.Tool_option1.Text = _file.ReadString(section, "Tool_option1", "");
             SerialTools.frm1.Tool_option2.Text = _file.ReadString(section, "Tool_option2", "");
@@ -266,8 +258,7 @@ namespace INIFILE
         /// </summary>
         public static void SaveTool_OptionProfile(System.Windows.Forms.Form form)
         {
-            string str = AppDomain.CurrentDomain.BaseDirectory;
-            _file = new IniFile(str + @"Tool_option.ini");
+            _file = new IniFile(AppDomain.CurrentDomain.BaseDirectory + @"Tool_option.ini");
             string section = "Tool_option";
             _file.WriteString(section, "Tool_option1", Box(form, "Tool_option1").Text);
             _file.WriteString(section, "Tool_option2", Box(form, "Tool_option2").Text);
@@ -284,8 +275,7 @@ namespace INIFILE
         /// </summary>
         public static void SaveSerialTools_OptionProfile()
         {
-            string str = AppDomain.CurrentDomain.BaseDirectory;
-            _file = new IniFile(str + @"Tool_option.ini");
+            _file = new IniFile(AppDomain.CurrentDomain.BaseDirectory + @"Tool_option.ini");
             string section = "Tool_option";
             _file.WriteString(section, "Tool_option1", SerialTools.frm1.Tool_option1.Text);
             _file.WriteString(section, "Tool_option2", SerialTools.frm1.Tool_option2.Text);
@@ -302,8 +292,7 @@ namespace INIFILE
         /// </summary>
         public static void SaveIsntatOptionProfile(System.Windows.Forms.Form form)
         {
-            string str = AppDomain.CurrentDomain.BaseDirectory;
-            _file = new IniFile(str + @"Tool_option.ini");
+            _file = new IniFile(AppDomain.CurrentDomain.BaseDirectory + @"Tool_option.ini");
             string section = "Isntat Option";
             _file.WriteString(section, "Model_Name", Box(form, "Model_Name").Text);
             _file.WriteString(section, "Serial_Number", Box(form, "Serial_Number").Text);
@@ -319,8 +308,7 @@ namespace INIFILE
         /// </summary>
         public static void SaveSerialToolsIsntatOptionProfile()
         {
-            string str = AppDomain.CurrentDomain.BaseDirectory;
-            _file = new IniFile(str + @"Tool_option.ini");
+            _file = new IniFile(AppDomain.CurrentDomain.BaseDirectory + @"Tool_option.ini");
             string section = "Isntat Option";
             _file.WriteString(section, "Model_Name", SerialTools.frm1.Model_Name.Text);
             _file.WriteString(section, "Serial_Number", SerialTools.frm1.Serial_Number.Text);
@@ -337,8 +325,7 @@ namespace INIFILE
         /// </summary>
         public static void SaveProfile()
         {
-            string str = AppDomain.CurrentDomain.BaseDirectory;
-            _file = new IniFile(str + @"Config.ini");
+            _file = new IniFile(AppDomain.CurrentDomain.BaseDirectory + @"Config.ini");
             _file.WriteString("CONFIG", "BaudRate", G_BAUDRATE);
             _file.WriteString("CONFIG", "DataBits", G_DATABITS);
             _file.WriteString("CONFIG", "StopBits", G_STOP);
@@ -392,22 +379,20 @@ namespace INIFILE
         /// empty string when the key is missing, so callers cannot tell a missing key from a key
         /// stored empty.
         /// </summary>
-        public static string LoadProfile(string filename, string CONFIG, string CONFIG2)
+        public static string LoadProfile(string filename, string section, string key)
         {
-            string str = AppDomain.CurrentDomain.BaseDirectory;
-            _file = new IniFile(str + filename);
-            return _file.ReadString(CONFIG, CONFIG2, "");
+            _file = new IniFile(AppDomain.CurrentDomain.BaseDirectory + filename);
+            return _file.ReadString(section, key, "");
         }
 
         /// <summary>
         /// Writes a single key into a file named relative to the program directory. The name is
         /// appended to the base directory, so it should not start with a separator.
         /// </summary>
-        public static void SaveProfile(string filename, string CONFIG, string CONFIG2, string value)
+        public static void SaveProfile(string filename, string section, string key, string value)
         {
-            string str = AppDomain.CurrentDomain.BaseDirectory;
-            _file = new IniFile(str + filename);
-            _file.WriteString(CONFIG, CONFIG2, value);
+            _file = new IniFile(AppDomain.CurrentDomain.BaseDirectory + filename);
+            _file.WriteString(section, key, value);
         }
 
         /// <summary>
@@ -415,20 +400,20 @@ namespace INIFILE
         /// prefixing the program directory. A relative path here therefore resolves against
         /// whatever the current directory is.
         /// </summary>
-        public static string LoadProfilefile(string file, string CONFIG, string CONFIG2)
+        public static string LoadProfilefile(string file, string section, string key)
         {
 
             _file = new IniFile(file);
-            return _file.ReadString(CONFIG, CONFIG2, "");
+            return _file.ReadString(section, key, "");
         }
 
         /// <summary>
         /// Takes the path as given, like LoadProfilefile, with no program-directory prefix.
         /// </summary>
-        public static void SaveProfilefile(string file, string CONFIG, string CONFIG2, string value)
+        public static void SaveProfilefile(string file, string section, string key, string value)
         {
             _file = new IniFile(file);
-            _file.WriteString(CONFIG, CONFIG2, value);
+            _file.WriteString(section, key, value);
         }
     }
 }

@@ -182,9 +182,8 @@ namespace SuperSerialTools
                 BinaryReader binReader = new BinaryReader(fs);
                 //文件长度
                 int fsLen = (int)fs.Length;
-                int heXStrLen = 0;
                 //存储整个文件的字节数组
-                byte[] heX = new byte[] { };
+                byte[] heX;
                 //定义存储转换出的HeX字符串的变量heXStr为string类型
                 StringBuilder heXStr = new StringBuilder();
                 //将二进制读取器中的信息返还给字节数组
@@ -192,9 +191,8 @@ namespace SuperSerialTools
                 //循环将heX数组中的内容转换为对应的HeX字符串
                 foreach (byte temp in heX)
                 {
-                    //依次将当前信息加到heXStr字符变量heXStr后面，HeX长度+1
+                    //依次将当前信息加到heXStr字符变量heXStr后面
                     heXStr.Append(temp.ToString("X2") + " ");
-                    heXStrLen++;
                 }
                 //将heXStr以字符串的形式返回值串口发送命令变量
                 Area_OptionfileCommand = heXStr.ToString();
@@ -245,9 +243,8 @@ namespace SuperSerialTools
                 BinaryReader binReader = new BinaryReader(fs);
                 //文件长度
                 int fsLen = (int)fs.Length;
-                int heXStrLen = 0;
                 //存储整个文件的字节数组
-                byte[] heX = new byte[] { };
+                byte[] heX;
                 //定义存储转换出的HeX字符串的变量heXStr为string类型
                 StringBuilder heXStr = new StringBuilder();
                 //将二进制读取器中的信息返还给字节数组
@@ -255,9 +252,8 @@ namespace SuperSerialTools
                 //循环将heX数组中的内容转换为对应的HeX字符串
                 foreach (byte temp in heX)
                 {
-                    //依次将当前信息加到heXStr字符变量heXStr后面，HeX长度+1
+                    //依次将当前信息加到heXStr字符变量heXStr后面
                     heXStr.Append(temp.ToString("X2") + " ");
-                    heXStrLen++;
                 }
                 //将heXStr以字符串的形式返回值串口发送命令变量
                 Model_NamefileCommand = heXStr.ToString();
@@ -310,20 +306,20 @@ namespace SuperSerialTools
                 MessageBox.Show("区域码不能大于32767", "请输入正确区域码", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            string str1 = System.Convert.ToString(code, 16);
-            if (str1.Length <4)
+            string hexCode = System.Convert.ToString(code, 16);
+            if (hexCode.Length <4)
             {
-                str1 = str1.PadLeft(4, '0');
+                hexCode = hexCode.PadLeft(4, '0');
             }
          
-            byte[] x = Encoding.ASCII.GetBytes(str1.Trim());
-            for (int i = 0; i < x.Length; ++i)
+            byte[] asciiCodes = Encoding.ASCII.GetBytes(hexCode.Trim());
+            for (int i = 0; i < asciiCodes.Length; ++i)
             {
-                if (x.Length == 0) continue;
+                if (asciiCodes.Length == 0) continue;
                 
                 // litststr holds i*2 characters at this point, so each insert appends the two hex
                 // digits of one ASCII code.
-                litststr = litststr.Insert((i * 2), Convert.ToString(x[i], 16));
+                litststr = litststr.Insert((i * 2), Convert.ToString(asciiCodes[i], 16));
             }
             // Worked example for code 18: hex "12" pads to "0012", its ASCII codes give
             // "30303132", and these inserts space it into "30 30 20 31 32", so the frame sent is
